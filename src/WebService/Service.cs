@@ -1,5 +1,22 @@
 #pragma warning disable 1591
 
+/*
+ * Configures a SOAP client for one service address and keeps default Windows credentials in step
+ * with that address as it changes. The constructor sets the starting address and records in a
+ * shared flag whether default credentials were chosen automatically or by the caller. The Url
+ * setter reads that flag to turn default credentials off when moving from a local address to a
+ * non-local one. The UseDefaultCredentials setter marks any choice as explicit, so later address
+ * changes leave it alone. The credential header property stores the header object, and the events
+ * give callers one subscription point per service operation.
+ */
+/*
+ * Declares one completion event per remote operation on a SOAP client proxy class that derives
+ * from SoapHttpClientProtocol. The events are grouped by record type, and most groups follow a
+ * fixed pattern: a lookup by ID, a lookup by condition and a save, with extra ID generators,
+ * queries and numbered variants in some groups. Each is a field-like event, so it holds null until
+ * something subscribes. Each proxy instance keeps its own invocation list for every event, so a
+ * handler attached to one instance hears nothing from another instance.
+ */
 namespace DormeVan.WinTruck.WebService {
     using System;
     using System.Web.Services;
@@ -1059,7 +1076,32 @@ namespace DormeVan.WinTruck.WebService {
         private System.Threading.SendOrPostCallback GetObjectVersionByObjectVersionIDOperationCompleted;
 
         private bool useDefaultCredentialsSetExplicitly;
-
+        
+        public Service() {
+            // Assigns through the Url property declared below rather than base.Url, so the
+            // setter's local-to-remote test runs here against whatever base.Url held before
+            // construction.
+            this.Url = "http://localhost/iCargo_WebService/service.asmx";
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                // This goes through the hiding property, whose setter also sets
+                // useDefaultCredentialsSetExplicitly to true, which the next line must undo.
+                this.UseDefaultCredentials = true;
+                // Must follow the line above: clearing the flag marks default credentials as
+                // chosen automatically, which is the only state in which a later Url change will
+                // turn them off again.
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                // For a non-local start the flag counts as set by the caller, so the Url setter
+                // never changes default credentials on its own; they keep the base class value.
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        /// <summary>
+        /// Reads and writes the backing field only, keeping the caller's object reference without
+        /// copying, validating or checking for null.
+        /// </summary>
         public CredentialSoapHeader CredentialSoapHeaderValue {
             get {
                 return this.credentialSoapHeaderValueField;
@@ -1069,30 +1111,55 @@ namespace DormeVan.WinTruck.WebService {
             }
         }
         
+        /// <summary>
+        /// Hides base.Url so that changing the address can also reset credentials before the new
+        /// address is stored.
+        /// </summary>
         public new string Url {
             get {
                 return base.Url;
             }
             set {
+                // All three conditions must hold: the current address is local, default
+                // credentials were switched on automatically, and the new address is not local.
+                // Example: a client built on a local address has the flag false, so setting a
+                // remote address turns default credentials off. If the caller had assigned
+                // UseDefaultCredentials first, the flag is true and nothing changes.
                 if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
                             && (this.useDefaultCredentialsSetExplicitly == false)) 
                             && (this.IsLocalFileSystemWebService(value) == false))) {
+                    // Writes the base property rather than this class's UseDefaultCredentials, so
+                    // the flag stays false; moving back to a local address afterwards does not
+                    // switch default credentials on again.
                     base.UseDefaultCredentials = false;
                 }
+                // The test above reads the old address through base.Url, so this assignment has to
+                // come after it.
                 base.Url = value;
             }
         }
         
+        /// <summary>
+        /// Hides the base property so that every assignment through this class, true or false, is
+        /// recorded as the caller's own choice.
+        /// </summary>
         public new bool UseDefaultCredentials {
             get {
                 return base.UseDefaultCredentials;
             }
             set {
                 base.UseDefaultCredentials = value;
+                // Only the constructor ever sets this flag back to false, so after any assignment
+                // here the Url setter leaves credentials untouched for the life of the instance.
                 this.useDefaultCredentialsSetExplicitly = true;
             }
         }
         
+        /// <summary>
+        /// Each operation has its own event and its own handler delegate type, so a subscriber must
+        /// match that operation's signature, and handlers on one event are never invoked for
+        /// another.
+        /// </summary>
         public event SaveHKEBalanceCompletedEventHandler SaveHKEBalanceCompleted;
         
         public event GetHKEGoodsByHKEGoodsIDCompletedEventHandler GetHKEGoodsByHKEGoodsIDCompleted;
@@ -1111,6 +1178,11 @@ namespace DormeVan.WinTruck.WebService {
 
         public event SaveHKEOrderCompletedEventHandler SaveHKEOrderCompleted;
         
+        /// <summary>
+        /// SaveHKEOrder and SaveHKEOrder2 have separate events, so a handler attached only to
+        /// SaveHKEOrderCompleted is not called for the second variant; the dispatch save pair below
+        /// works the same way.
+        /// </summary>
         public event SaveHKEOrder2CompletedEventHandler SaveHKEOrder2Completed;
         
         public event GetHKETruckByHKETruckIDCompletedEventHandler GetHKETruckByHKETruckIDCompleted;
@@ -1229,6 +1301,10 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveSessionCompletedEventHandler SaveSessionCompleted;
         
+        /// <summary>
+        /// These are field-like events, so the compiler supplies thread-safe add and remove
+        /// accessors, and a null backing delegate simply means no handler is attached.
+        /// </summary>
         public event GetStackByStackIDCompletedEventHandler GetStackByStackIDCompleted;
         
         public event GetStackByConditionCompletedEventHandler GetStackByConditionCompleted;
@@ -1374,437 +1450,658 @@ namespace DormeVan.WinTruck.WebService {
         public event GetCJobGoodsByConditionCompletedEventHandler GetCJobGoodsByConditionCompleted;
         
         public event SaveCJobGoodsCompletedEventHandler SaveCJobGoodsCompleted;
-        
+        /// <remarks/>
         public event GetCJobLogByCJobLogIDCompletedEventHandler GetCJobLogByCJobLogIDCompleted;
         
+        /// <remarks/>
         public event GetCJobLogByConditionCompletedEventHandler GetCJobLogByConditionCompleted;
         
+        /// <remarks/>
         public event SaveCJobLogCompletedEventHandler SaveCJobLogCompleted;
         
+        /// <remarks/>
         public event GetCJobTypeFeeTypeByCJobTypeFeeTypeIDCompletedEventHandler GetCJobTypeFeeTypeByCJobTypeFeeTypeIDCompleted;
         
+        /// <remarks/>
         public event GetCJobTypeFeeTypeByConditionCompletedEventHandler GetCJobTypeFeeTypeByConditionCompleted;
         
+        /// <remarks/>
         public event SaveCJobTypeFeeTypeCompletedEventHandler SaveCJobTypeFeeTypeCompleted;
         
+        /// <remarks/>
         public event NewCJobTruckIDCompletedEventHandler NewCJobTruckIDCompleted;
         
+        /// <remarks/>
         public event GetCJobTruckByCJobTruckIDCompletedEventHandler GetCJobTruckByCJobTruckIDCompleted;
         
+        /// <remarks/>
         public event GetCJobTruckByConditionCompletedEventHandler GetCJobTruckByConditionCompleted;
         
+        /// <remarks/>
         public event SaveCJobTruckCompletedEventHandler SaveCJobTruckCompleted;
         
+        /// <remarks/>
         public event GetCJobTruckPickInfoByCJobTruckPickInfoIDCompletedEventHandler GetCJobTruckPickInfoByCJobTruckPickInfoIDCompleted;
         
+        /// <remarks/>
         public event GetCJobTruckPickInfoByConditionCompletedEventHandler GetCJobTruckPickInfoByConditionCompleted;
         
+        /// <remarks/>
         public event SaveCJobTruckPickInfoCompletedEventHandler SaveCJobTruckPickInfoCompleted;
         
+        /// <remarks/>
         public event GetSClueBySClueIDCompletedEventHandler GetSClueBySClueIDCompleted;
         
+        /// <remarks/>
         public event GetSClueByConditionCompletedEventHandler GetSClueByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSClueCompletedEventHandler SaveSClueCompleted;
         
+        /// <remarks/>
         public event GetSCustomerBySCustomerIDCompletedEventHandler GetSCustomerBySCustomerIDCompleted;
         
+        /// <remarks/>
         public event GetSCustomerByConditionCompletedEventHandler GetSCustomerByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSCustomerCompletedEventHandler SaveSCustomerCompleted;
         
+        /// <remarks/>
         public event SaveSCustomer2CompletedEventHandler SaveSCustomer2Completed;
         
+        /// <remarks/>
         public event GetSCustomerContactBySCustomerContactIDCompletedEventHandler GetSCustomerContactBySCustomerContactIDCompleted;
         
+        /// <remarks/>
         public event GetSCustomerContactByConditionCompletedEventHandler GetSCustomerContactByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSCustomerContactCompletedEventHandler SaveSCustomerContactCompleted;
         
+        /// <remarks/>
         public event GetSFreightApplyBySFreightApplyIDCompletedEventHandler GetSFreightApplyBySFreightApplyIDCompleted;
         
+        /// <remarks/>
         public event GetSFreightApplyByConditionCompletedEventHandler GetSFreightApplyByConditionCompleted;
         
+        /// <remarks/>
         public event GetSFreightApplyInfoCompletedEventHandler GetSFreightApplyInfoCompleted;
         
+        /// <remarks/>
         public event SaveSFreightApplyCompletedEventHandler SaveSFreightApplyCompleted;
         
+        /// <remarks/>
         public event GetSFreightIssueBySFreightIssueIDCompletedEventHandler GetSFreightIssueBySFreightIssueIDCompleted;
         
+        /// <remarks/>
         public event GetSFreightIssueByConditionCompletedEventHandler GetSFreightIssueByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSFreightIssueCompletedEventHandler SaveSFreightIssueCompleted;
         
+        /// <remarks/>
         public event GetSResourceBySResourceIDCompletedEventHandler GetSResourceBySResourceIDCompleted;
         
+        /// <remarks/>
         public event GetSResourceByConditionCompletedEventHandler GetSResourceByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSResourceCompletedEventHandler SaveSResourceCompleted;
         
+        /// <remarks/>
         public event GetSOpportunityBySOpportunityIDCompletedEventHandler GetSOpportunityBySOpportunityIDCompleted;
         
+        /// <remarks/>
         public event GetSOpportunityByConditionCompletedEventHandler GetSOpportunityByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSOpportunityCompletedEventHandler SaveSOpportunityCompleted;
         
+        /// <remarks/>
         public event GetSCustomerActivityBySCustomerActivityIDCompletedEventHandler GetSCustomerActivityBySCustomerActivityIDCompleted;
         
+        /// <remarks/>
         public event GetSCustomerActivityByConditionCompletedEventHandler GetSCustomerActivityByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSCustomerActivityCompletedEventHandler SaveSCustomerActivityCompleted;
         
+        /// <remarks/>
         public event SaveSCustomerActivity2CompletedEventHandler SaveSCustomerActivity2Completed;
         
+        /// <remarks/>
         public event GetSROBySROIDCompletedEventHandler GetSROBySROIDCompleted;
         
+        /// <remarks/>
         public event GetSROInfoBySROIDCompletedEventHandler GetSROInfoBySROIDCompleted;
         
+        /// <remarks/>
         public event GetSROByConditionCompletedEventHandler GetSROByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSROCompletedEventHandler SaveSROCompleted;
         
+        /// <remarks/>
         public event SaveSRO1CompletedEventHandler SaveSRO1Completed;
         
+        /// <remarks/>
         public event GetSROLogBySROLogIDCompletedEventHandler GetSROLogBySROLogIDCompleted;
         
+        /// <remarks/>
         public event GetSROLogByConditionCompletedEventHandler GetSROLogByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSROLogCompletedEventHandler SaveSROLogCompleted;
         
+        /// <remarks/>
         public event GetSAddOnFeeBySAddOnFeeIDCompletedEventHandler GetSAddOnFeeBySAddOnFeeIDCompleted;
         
+        /// <remarks/>
         public event GetSAddOnFeeByConditionCompletedEventHandler GetSAddOnFeeByConditionCompleted;
-
+        
+        /// <remarks/>
         public event SaveSAddOnFee2CompletedEventHandler SaveSAddOnFee2Completed;
-
+        
+        /// <remarks/>
         public event SaveSAddOnFeeCompletedEventHandler SaveSAddOnFeeCompleted;
         
+        /// <remarks/>
         public event GetSRateLCLBySRateLCLIDCompletedEventHandler GetSRateLCLBySRateLCLIDCompleted;
         
+        /// <remarks/>
         public event GetSRateLCLByConditionCompletedEventHandler GetSRateLCLByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSRateLCLCompletedEventHandler SaveSRateLCLCompleted;
         
+        /// <remarks/>
         public event GetSRateSeaDetailBySRateSeaDetailIDCompletedEventHandler GetSRateSeaDetailBySRateSeaDetailIDCompleted;
         
+        /// <remarks/>
         public event GetSRateSeaDetailByConditionCompletedEventHandler GetSRateSeaDetailByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSRateSeaDetailCompletedEventHandler SaveSRateSeaDetailCompleted;
         
+        /// <remarks/>
         public event GetSDestinationFeeDetailBySDestinationFeeDetailIDCompletedEventHandler GetSDestinationFeeDetailBySDestinationFeeDetailIDCompleted;
         
+        /// <remarks/>
         public event GetSDestinationFeeDetailByConditionCompletedEventHandler GetSDestinationFeeDetailByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSDestinationFeeDetailCompletedEventHandler SaveSDestinationFeeDetailCompleted;
         
+        /// <remarks/>
         public event GetSDestinationFeeBySDestinationFeeIDCompletedEventHandler GetSDestinationFeeBySDestinationFeeIDCompleted;
         
+        /// <remarks/>
         public event GetSDestinationFeeByConditionCompletedEventHandler GetSDestinationFeeByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSDestinationFeeCompletedEventHandler SaveSDestinationFeeCompleted;
         
+        /// <remarks/>
         public event GetOfficialFileByOfficialFileIDCompletedEventHandler GetOfficialFileByOfficialFileIDCompleted;
         
+        /// <remarks/>
         public event GetOfficialFileByConditionCompletedEventHandler GetOfficialFileByConditionCompleted;
         
+        /// <remarks/>
         public event SaveOfficialFileCompletedEventHandler SaveOfficialFileCompleted;
         
+        /// <remarks/>
         public event GetSPlansBySPlansIDCompletedEventHandler GetSPlansBySPlansIDCompleted;
         
+        /// <remarks/>
         public event GetSPlansByConditionCompletedEventHandler GetSPlansByConditionCompleted;
         
+        /// <remarks/>
         public event SaveSPlansCompletedEventHandler SaveSPlansCompleted;
-        
+        /// <remarks/>
         public event GetSMissionBySMissionIDCompletedEventHandler GetSMissionBySMissionIDCompleted;
-        
+
+        /// <remarks/>
         public event GetSMissionByConditionCompletedEventHandler GetSMissionByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveSMissionCompletedEventHandler SaveSMissionCompleted;
-        
+
+        /// <remarks/>
         public event GetSContractBySContractIDCompletedEventHandler GetSContractBySContractIDCompleted;
-        
+
+        /// <remarks/>
         public event GetSContractByConditionCompletedEventHandler GetSContractByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveSContractCompletedEventHandler SaveSContractCompleted;
-        
+
+        /// <remarks/>
         public event NextSQuoteIDCompletedEventHandler NextSQuoteIDCompleted;
-        
+
+        /// <remarks/>
         public event GetSQuoteBySQuoteIDCompletedEventHandler GetSQuoteBySQuoteIDCompleted;
-        
+
+        /// <remarks/>
         public event GetSQuoteByConditionCompletedEventHandler GetSQuoteByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveSQuoteCompletedEventHandler SaveSQuoteCompleted;
-        
+
+        /// <remarks/>
         public event SaveSQuote2CompletedEventHandler SaveSQuote2Completed;
-        
+
+        /// <remarks/>
         public event GetSQuoteAddOnFeeBySQuoteAddOnFeeIDCompletedEventHandler GetSQuoteAddOnFeeBySQuoteAddOnFeeIDCompleted;
-        
+
+        /// <remarks/>
         public event GetSQuoteAddOnFeeByConditionCompletedEventHandler GetSQuoteAddOnFeeByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveSQuoteAddOnFeeCompletedEventHandler SaveSQuoteAddOnFeeCompleted;
-        
+
+        /// <remarks/>
         public event NextSRateSeaIDCompletedEventHandler NextSRateSeaIDCompleted;
-        
+
+        /// <remarks/>
         public event GetSRateSeaBySRateSeaIDCompletedEventHandler GetSRateSeaBySRateSeaIDCompleted;
-        
+
+        /// <remarks/>
         public event GetSRateSeaByConditionCompletedEventHandler GetSRateSeaByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveSRateSeaCompletedEventHandler SaveSRateSeaCompleted;
-        
+
+        /// <remarks/>
         public event SaveSRateSea2CompletedEventHandler SaveSRateSea2Completed;
-        
+
+        /// <remarks/>
         public event SaveSRateSea3CompletedEventHandler SaveSRateSea3Completed;
-        
+
+        /// <remarks/>
         public event GetSRateSeaAddOnFeeBySRateSeaAddOnFeeIDCompletedEventHandler GetSRateSeaAddOnFeeBySRateSeaAddOnFeeIDCompleted;
-        
+
+        /// <remarks/>
         public event GetSRateSeaAddOnFeeByConditionCompletedEventHandler GetSRateSeaAddOnFeeByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveSRateSeaAddOnFeeCompletedEventHandler SaveSRateSeaAddOnFeeCompleted;
-        
+
+        /// <remarks/>
         public event GetContainerSizeByContainerSizeIDCompletedEventHandler GetContainerSizeByContainerSizeIDCompleted;
-        
+
+        /// <remarks/>
         public event GetContainerSizeByConditionCompletedEventHandler GetContainerSizeByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveContainerSizeCompletedEventHandler SaveContainerSizeCompleted;
-        
+
+        /// <remarks/>
         public event NewTJobIDCompletedEventHandler NewTJobIDCompleted;
-        
+
+        /// <remarks/>
         public event GetTJobByTJobIDCompletedEventHandler GetTJobByTJobIDCompleted;
-        
+
+        /// <remarks/>
         public event GetTJobByConditionCompletedEventHandler GetTJobByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveTJobCompletedEventHandler SaveTJobCompleted;
-        
+
+        /// <remarks/>
         public event SaveTJob2CompletedEventHandler SaveTJob2Completed;
-        
+
+        /// <remarks/>
         public event QueryTJobCompletedEventHandler QueryTJobCompleted;
-        
+
+        /// <remarks/>
         public event NewTTruckSourceIDCompletedEventHandler NewTTruckSourceIDCompleted;
-        
+
+        /// <remarks/>
         public event GetTTruckSourceByTTruckSourceIDCompletedEventHandler GetTTruckSourceByTTruckSourceIDCompleted;
-        
+
+        /// <remarks/>
         public event GetTTruckSourceByConditionCompletedEventHandler GetTTruckSourceByConditionCompleted;
-        
+
+        /// <remarks/>
         public event GetVTTruckSourceByConditionCompletedEventHandler GetVTTruckSourceByConditionCompleted;
-        
+
+        /// <remarks/>
         public event QueryTTruckSourceCompletedEventHandler QueryTTruckSourceCompleted;
-        
+
+        /// <remarks/>
         public event SaveTTruckSourceCompletedEventHandler SaveTTruckSourceCompleted;
-        
+
+        /// <remarks/>
         public event GetTTruckByTTruckIDCompletedEventHandler GetTTruckByTTruckIDCompleted;
-        
+
+        /// <remarks/>
         public event GetTTruckByConditionCompletedEventHandler GetTTruckByConditionCompleted;
-        
+
+        /// <remarks/>
         public event QueryTTruckCompletedEventHandler QueryTTruckCompleted;
-        
+
+        /// <remarks/>
         public event SaveTTruckCompletedEventHandler SaveTTruckCompleted;
-        
+
+        /// <remarks/>
         public event GetTJobBalanceByTJobBalanceIDCompletedEventHandler GetTJobBalanceByTJobBalanceIDCompleted;
-        
+
+        /// <remarks/>
         public event GetTJobBalanceByConditionCompletedEventHandler GetTJobBalanceByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveTJobBalanceCompletedEventHandler SaveTJobBalanceCompleted;
-        
+
+        /// <remarks/>
         public event NewFTJobIDCompletedEventHandler NewFTJobIDCompleted;
-        
+
+        /// <remarks/>
         public event GetFTJobByFTJobIDCompletedEventHandler GetFTJobByFTJobIDCompleted;
-        
+
+        /// <remarks/>
         public event GetFTJobByConditionCompletedEventHandler GetFTJobByConditionCompleted;
-        
+
+        /// <remarks/>
         public event GetFTJobInfoByFTJobIDCompletedEventHandler GetFTJobInfoByFTJobIDCompleted;
-        
+
+        /// <remarks/>
         public event SaveFTJobCompletedEventHandler SaveFTJobCompleted;
-        
+
+        /// <remarks/>
         public event SaveFTJob2CompletedEventHandler SaveFTJob2Completed;
-        
+
+        /// <remarks/>
         public event QueryFTJobCompletedEventHandler QueryFTJobCompleted;
-        
+
+        /// <remarks/>
         public event GetFTJobBalanceByFTJobBalanceIDCompletedEventHandler GetFTJobBalanceByFTJobBalanceIDCompleted;
-        
+
+        /// <remarks/>
         public event GetFTJobBalanceByConditionCompletedEventHandler GetFTJobBalanceByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveFTJobBalanceCompletedEventHandler SaveFTJobBalanceCompleted;
-        
+
+        /// <remarks/>
         public event GetFTContainerNumberByFTContainerNumberIDCompletedEventHandler GetFTContainerNumberByFTContainerNumberIDCompleted;
-        
+
+        /// <remarks/>
         public event GetFTContainerNumberByConditionCompletedEventHandler GetFTContainerNumberByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveFTContainerNumberCompletedEventHandler SaveFTContainerNumberCompleted;
-        
+
+        /// <remarks/>
         public event GetHKEBalanceByHKEBalanceIDCompletedEventHandler GetHKEBalanceByHKEBalanceIDCompleted;
-        
+
+        /// <remarks/>
         public event GetHKEBalanceByConditionCompletedEventHandler GetHKEBalanceByConditionCompleted;
-        
+
+        /// <remarks/>
         public event GetVHKECoagentAccountByConditionCompletedEventHandler GetVHKECoagentAccountByConditionCompleted;
-        
+
+        /// <remarks/>
         public event SaveHKEAccountNewBatchCompletedEventHandler SaveHKEAccountNewBatchCompleted;
-        
+
+        /// <remarks/>
         public event AuthenticateCompletedEventHandler AuthenticateCompleted;
-        
+
+        /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted;
-        
+
+        /// <remarks/>
         public event LoginExCompletedEventHandler LoginExCompleted;
-        
+
+        /// <remarks/>
         public event LoginEx2CompletedEventHandler LoginEx2Completed;
-        
+
+        /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted;
-        
+
+        /// <remarks/>
         public event VerifyUserPasswdCompletedEventHandler VerifyUserPasswdCompleted;
-        
+
+        /// <remarks/>
         public event NewAccountIDCompletedEventHandler NewAccountIDCompleted;
-        
+
+        /// <remarks/>
         public event NewCreditNOCompletedEventHandler NewCreditNOCompleted;
-        
+
+        /// <remarks/>
         public event NewDebitNOCompletedEventHandler NewDebitNOCompleted;
         
+        /// <remarks/>
         public event GetAccountByAccountIDCompletedEventHandler GetAccountByAccountIDCompleted;
         
+        /// <remarks/>
         public event GetAccountByConditionCompletedEventHandler GetAccountByConditionCompleted;
         
+        /// <remarks/>
         public event GetAccountFundInfoByConditionCompletedEventHandler GetAccountFundInfoByConditionCompleted;
         
+        /// <remarks/>
         public event QueryAccountCompletedEventHandler QueryAccountCompleted;
         
+        /// <remarks/>
         public event DisableAccountCompletedEventHandler DisableAccountCompleted;
         
+        /// <remarks/>
         public event SaveAccountPayApplyPermitCompletedEventHandler SaveAccountPayApplyPermitCompleted;
         
+        /// <remarks/>
         public event SaveAccountModifyCompletedEventHandler SaveAccountModifyCompleted;
         
+        /// <remarks/>
         public event SaveAccount2CompletedEventHandler SaveAccount2Completed;
         
+        /// <remarks/>
         public event AccountBatchNewCompletedEventHandler AccountBatchNewCompleted;
         
+        /// <remarks/>
         public event SaveAccountCompletedEventHandler SaveAccountCompleted;
         
+        /// <remarks/>
         public event SaveAccountConsolCompletedEventHandler SaveAccountConsolCompleted;
         
+        /// <remarks/>
         public event SaveAccountSimpleCompletedEventHandler SaveAccountSimpleCompleted;
         
+        /// <remarks/>
         public event AccountNewCompletedEventHandler AccountNewCompleted;
         
+        /// <remarks/>
         public event AccountModifyCompletedEventHandler AccountModifyCompleted;
         
+        /// <remarks/>
         public event SaveFeeDispartCompletedEventHandler SaveFeeDispartCompleted;
         
+        /// <remarks/>
         public event GetAuthorizedMachineByAuthorizedMachineIDCompletedEventHandler GetAuthorizedMachineByAuthorizedMachineIDCompleted;
         
+        /// <remarks/>
         public event CheckAuthorizedMachineCompletedEventHandler CheckAuthorizedMachineCompleted;
         
+        /// <remarks/>
         public event CheckAuthorizedMachineExCompletedEventHandler CheckAuthorizedMachineExCompleted;
         
+        /// <remarks/>
         public event ApplyAuthorizeCompletedEventHandler ApplyAuthorizeCompleted;
         
+        /// <remarks/>
         public event GetAuthorizedMachineByConditionCompletedEventHandler GetAuthorizedMachineByConditionCompleted;
         
+        /// <remarks/>
         public event SaveAuthorizedMachineCompletedEventHandler SaveAuthorizedMachineCompleted;
         
+        /// <remarks/>
         public event VerifyBranchIDCompletedEventHandler VerifyBranchIDCompleted;
         
+        /// <remarks/>
         public event GetBranchByBranchIDCompletedEventHandler GetBranchByBranchIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentByBranchIDCompletedEventHandler GetCoagentByBranchIDCompleted;
         
+        /// <remarks/>
         public event GetBranchPropertyByBranchIDCompletedEventHandler GetBranchPropertyByBranchIDCompleted;
         
+        /// <remarks/>
         public event GetBranchVoucherConfigByBranchIDCompletedEventHandler GetBranchVoucherConfigByBranchIDCompleted;
         
+        /// <remarks/>
         public event GetBranchBankByBranchIDCompletedEventHandler GetBranchBankByBranchIDCompleted;
         
+        /// <remarks/>
         public event GetBranchPropertyByConditionCompletedEventHandler GetBranchPropertyByConditionCompleted;
         
+        /// <remarks/>
         public event GetBranchBankByConditionCompletedEventHandler GetBranchBankByConditionCompleted;
         
+        /// <remarks/>
         public event GetBranchByConditionCompletedEventHandler GetBranchByConditionCompleted;
         
+        /// <remarks/>
         public event QueryBranchCompletedEventHandler QueryBranchCompleted;
         
+        /// <remarks/>
         public event SaveBranchCompletedEventHandler SaveBranchCompleted;
         
+        /// <remarks/>
         public event SaveBranch1CompletedEventHandler SaveBranch1Completed;
         
+        /// <remarks/>
         public event GetBranchBankByBranchBankIDCompletedEventHandler GetBranchBankByBranchBankIDCompleted;
         
+        /// <remarks/>
         public event SaveBranchBankCompletedEventHandler SaveBranchBankCompleted;
         
+        /// <remarks/>
         public event QueryBranchBrankCompletedEventHandler QueryBranchBrankCompleted;
         
+        /// <remarks/>
         public event GetCoagentFactoryByCoagentFactoryIDCompletedEventHandler GetCoagentFactoryByCoagentFactoryIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentFactoryByConditionCompletedEventHandler GetCoagentFactoryByConditionCompleted;
         
+        /// <remarks/>
         public event SaveCoagentFactoryCompletedEventHandler SaveCoagentFactoryCompleted;
         
+        /// <remarks/>
         public event GetCoagentInterfaceByCoagentInterfaceIDCompletedEventHandler GetCoagentInterfaceByCoagentInterfaceIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentInterfaceByConditionCompletedEventHandler GetCoagentInterfaceByConditionCompleted;
         
+        /// <remarks/>
         public event QueryCoagentInterfaceCompletedEventHandler QueryCoagentInterfaceCompleted;
         
+        /// <remarks/>
         public event SaveCoagentInterfaceCompletedEventHandler SaveCoagentInterfaceCompleted;
         
+        /// <remarks/>
         public event GetCoagentContactByCoagentContactIDCompletedEventHandler GetCoagentContactByCoagentContactIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentContactByConditionCompletedEventHandler GetCoagentContactByConditionCompleted;
         
+        /// <remarks/>
         public event SaveCoagentContactCompletedEventHandler SaveCoagentContactCompleted;
         
+        /// <remarks/>
         public event GetCoagentBankAccountByCoagentBankAccountIDCompletedEventHandler GetCoagentBankAccountByCoagentBankAccountIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentBankAccountByConditionCompletedEventHandler GetCoagentBankAccountByConditionCompleted;
         
+        /// <remarks/>
         public event SaveCoagentBankAccountCompletedEventHandler SaveCoagentBankAccountCompleted;
         
+        /// <remarks/>
         public event GetCoagentSalesByCoagentSalesIDCompletedEventHandler GetCoagentSalesByCoagentSalesIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentSalesByConditionCompletedEventHandler GetCoagentSalesByConditionCompleted;
         
+        /// <remarks/>
         public event SaveCoagentSalesCompletedEventHandler SaveCoagentSalesCompleted;
         
+        /// <remarks/>
         public event GetCoagentInvoiceHeaderByCoagentInvoiceHeaderIDCompletedEventHandler GetCoagentInvoiceHeaderByCoagentInvoiceHeaderIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentInvoiceHeaderByConditionCompletedEventHandler GetCoagentInvoiceHeaderByConditionCompleted;
         
+        /// <remarks/>
         public event SaveCoagentInvoiceHeaderCompletedEventHandler SaveCoagentInvoiceHeaderCompleted;
         
+        /// <remarks/>
         public event GetCoagentByCoagentIDCompletedEventHandler GetCoagentByCoagentIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentContactByCoagentIDCompletedEventHandler GetCoagentContactByCoagentIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentInfoByCoagentIDCompletedEventHandler GetCoagentInfoByCoagentIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentArrearageAmountRMBCompletedEventHandler GetCoagentArrearageAmountRMBCompleted;
         
+        /// <remarks/>
         public event GetCoagentFactoryByCoagentIDCompletedEventHandler GetCoagentFactoryByCoagentIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentInterfaceByCoagentIDCompletedEventHandler GetCoagentInterfaceByCoagentIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentPortByCoagentIDCompletedEventHandler GetCoagentPortByCoagentIDCompleted;
         
+        /// <remarks/>
         public event GetCoagentByConditionCompletedEventHandler GetCoagentByConditionCompleted;
         
+        /// <remarks/>
         public event GetVCoagentByConditionCompletedEventHandler GetVCoagentByConditionCompleted;
         
+        /// <remarks/>
         public event QueryCoagentCompletedEventHandler QueryCoagentCompleted;
         
+        /// <remarks/>
         public event SaveCoagentCompletedEventHandler SaveCoagentCompleted;
         
+        /// <remarks/>
         public event SaveCoagentCFCompletedEventHandler SaveCoagentCFCompleted;
         
+        /// <remarks/>
         public event SaveCoagentSimpleCompletedEventHandler SaveCoagentSimpleCompleted;
         
+        /// <remarks/>
         public event NextCoagentBankAccountIDCompletedEventHandler NextCoagentBankAccountIDCompleted;
         
+        /// <remarks/>
         public event NextCoagentContactIDCompletedEventHandler NextCoagentContactIDCompleted;
         
+        /// <remarks/>
         public event NextCoagentFactoryIDCompletedEventHandler NextCoagentFactoryIDCompleted;
         
+        /// <summary>
+        /// Each of these is a field-like event, so it stays null until a handler subscribes, and
+        /// raising it then has no effect. A subscribed handler keeps its target object, such as a
+        /// form, reachable for as long as this Service instance lives, so a handler added with +=
+        /// should be removed with -= when that target closes.
+        /// </summary>
         public event NextCoagentInvoiceHeaderIDCompletedEventHandler NextCoagentInvoiceHeaderIDCompleted;
         
         public event NextCoagentPortIDCompletedEventHandler NextCoagentPortIDCompleted;
         
         public event NextCoagentSalesIDCompletedEventHandler NextCoagentSalesIDCompleted;
         
+        /// <summary>
+        /// Each event has its own handler type, so a handler written for one of these events cannot
+        /// be attached to another even when the two look alike. Changing a delegate's signature
+        /// means changing every subscriber to that event.
+        /// </summary>
         public event NextCTIDCompletedEventHandler NextCTIDCompleted;
         
         public event GetCodeTableByTableNameCompletedEventHandler GetCodeTableByTableNameCompleted;
@@ -1819,6 +2116,11 @@ namespace DormeVan.WinTruck.WebService {
         
         public event GetCodeTableMngInfoCompletedEventHandler GetCodeTableMngInfoCompleted;
         
+        /// <summary>
+        /// Events whose names start with New or Next are separate from the matching Save and Get
+        /// events. A caller that needs both results has to subscribe to each one and cannot depend
+        /// on the order in which they arrive.
+        /// </summary>
         public event NewConsolIDCompletedEventHandler NewConsolIDCompleted;
         
         public event GetConsolByConsolIDCompletedEventHandler GetConsolByConsolIDCompleted;
@@ -1837,6 +2139,10 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveConsolBalanceCompletedEventHandler SaveConsolBalanceCompleted;
         
+        /// <summary>
+        /// ConsolFeeDispartCompleted and ConsolFeeMergeCompleted are two independent events.
+        /// Subscribing to one gives no notice when the other completes.
+        /// </summary>
         public event ConsolFeeDispartCompletedEventHandler ConsolFeeDispartCompleted;
         
         public event ConsolFeeMergeCompletedEventHandler ConsolFeeMergeCompleted;
@@ -1861,6 +2167,10 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveConsolTruckCompletedEventHandler SaveConsolTruckCompleted;
         
+        /// <summary>
+        /// SaveConsolTruckInfoCompleted is separate from SaveConsolTruckCompleted, so a handler
+        /// attached to one does not run when the other completes.
+        /// </summary>
         public event SaveConsolTruckInfoCompletedEventHandler SaveConsolTruckInfoCompleted;
         
         public event GetConsolTruckPickInfoByConsolTruckPickInfoIDCompletedEventHandler GetConsolTruckPickInfoByConsolTruckPickInfoIDCompleted;
@@ -1883,6 +2193,11 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveDataHistoryCompletedEventHandler SaveDataHistoryCompleted;
         
+        /// <summary>
+        /// UpdateDs2DBCompleted, GetDataSetBySQLCmdCompleted, GetDataSetBySPConditionCompleted and
+        /// ExecSqlCommandCompleted each report through their own handler type. Their handlers are
+        /// not interchangeable.
+        /// </summary>
         public event UpdateDs2DBCompletedEventHandler UpdateDs2DBCompleted;
         
         public event GetDataSetBySQLCmdCompletedEventHandler GetDataSetBySQLCmdCompleted;
@@ -1931,6 +2246,11 @@ namespace DormeVan.WinTruck.WebService {
         
         public event CheckFundAccountCompletedEventHandler CheckFundAccountCompleted;
         
+        /// <summary>
+        /// QuickFundCompleted, CQuickFundCompleted and ConfirmFundCompleted are distinct events. A
+        /// caller that waits for a fund confirmation must subscribe to ConfirmFundCompleted itself
+        /// and not to the quick variants.
+        /// </summary>
         public event QuickFundCompletedEventHandler QuickFundCompleted;
         
         public event ConfirmFundCompletedEventHandler ConfirmFundCompleted;
@@ -1939,20 +2259,37 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveFundCompletedEventHandler SaveFundCompleted;
         
+        /// <summary>
+        /// Removing an event from this list breaks every subscriber that attaches to it. Adding an
+        /// event has no effect until something raises it.
+        /// </summary>
         public event DisableFundCompletedEventHandler DisableFundCompleted;
-        
+        /// <summary>
+        /// Each event has its own delegate type, so a handler attached to one operation sits in a
+        /// separate invocation list from every other operation's handlers. Adding the same handler
+        /// twice with += puts it in the list twice, so it runs twice. Removing it with -= takes out
+        /// only one occurrence.
+        /// </summary>
         public event GetHelperCodeByHelperCodeIDCompletedEventHandler GetHelperCodeByHelperCodeIDCompleted;
         
         public event GetHelperCodeByConditionCompletedEventHandler GetHelperCodeByConditionCompleted;
         
         public event SaveHelperCodeCompletedEventHandler SaveHelperCodeCompleted;
         
+        /// <summary>
+        /// The referral group follows the same lookup-by-ID, lookup-by-condition and save pattern
+        /// as the helper codes above it.
+        /// </summary>
         public event GetIntroduceByIntroduceIDCompletedEventHandler GetIntroduceByIntroduceIDCompleted;
         
         public event GetIntroduceByConditionCompletedEventHandler GetIntroduceByConditionCompleted;
         
         public event SaveIntroduceCompletedEventHandler SaveIntroduceCompleted;
         
+        /// <summary>
+        /// Agent accounts and their balances have separate triples, so a form showing both must
+        /// subscribe to both sets.
+        /// </summary>
         public event GetJobAgentAcctByJobAgentAcctIDCompletedEventHandler GetJobAgentAcctByJobAgentAcctIDCompleted;
         
         public event GetJobAgentAcctByConditionCompletedEventHandler GetJobAgentAcctByConditionCompleted;
@@ -1965,6 +2302,11 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveJobAgentAcctBalanceCompletedEventHandler SaveJobAgentAcctBalanceCompleted;
         
+        /// <summary>
+        /// Job balances go beyond the usual triple: they add info lookups by job ID and by
+        /// condition, a GetJobBalanceInfo2ByCondition variant and a QueryJobBalance event. Each of
+        /// these is a separate subscription.
+        /// </summary>
         public event GetJobBalanceByJobBalanceIDCompletedEventHandler GetJobBalanceByJobBalanceIDCompleted;
         
         public event GetJobBalanceByConditionCompletedEventHandler GetJobBalanceByConditionCompleted;
@@ -1985,6 +2327,11 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveJobDocTrackCompletedEventHandler SaveJobDocTrackCompleted;
         
+        /// <summary>
+        /// NewBLNo and NextJobFileID are declared separately from the job-file triple and from
+        /// SaveJobFileBL, so handlers for number generation and for saving are attached
+        /// independently.
+        /// </summary>
         public event NewBLNoCompletedEventHandler NewBLNoCompleted;
         
         public event NextJobFileIDCompletedEventHandler NextJobFileIDCompleted;
@@ -2003,6 +2350,11 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveJobGoodsCompletedEventHandler SaveJobGoodsCompleted;
         
+        /// <summary>
+        /// The job group is the largest: a new-ID event, lookups by ID and by condition, GetVJob
+        /// and GetAgentJob condition lookups, two saves, an info lookup by job ID and a query
+        /// event.
+        /// </summary>
         public event NewJobIDCompletedEventHandler NewJobIDCompleted;
         
         public event GetJobByJobIDCompletedEventHandler GetJobByJobIDCompleted;
@@ -2015,6 +2367,10 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveJobCompletedEventHandler SaveJobCompleted;
         
+        /// <summary>
+        /// SaveJob1 is a distinct event from SaveJob, so a handler on one is never in the other's
+        /// invocation list.
+        /// </summary>
         public event SaveJob1CompletedEventHandler SaveJob1Completed;
         
         public event GetJobInfoByJobIDCompletedEventHandler GetJobInfoByJobIDCompleted;
@@ -2027,6 +2383,10 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveJobCoPrincipalCompletedEventHandler SaveJobCoPrincipalCompleted;
         
+        /// <summary>
+        /// Customs adds SaveJobCustoms1 to its triple. Like SaveJob1, it needs its own
+        /// subscription.
+        /// </summary>
         public event GetJobCustomsByJobCustomsIDCompletedEventHandler GetJobCustomsByJobCustomsIDCompleted;
         
         public event GetJobCustomsByConditionCompletedEventHandler GetJobCustomsByConditionCompleted;
@@ -2041,6 +2401,10 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveJobFeeConfirmCompletedEventHandler SaveJobFeeConfirmCompleted;
         
+        /// <summary>
+        /// The truck group pairs a new-ID event with its triple and adds DisableJobTruck,
+        /// SaveJobTruckInfo and SaveJobTruck1, giving seven separate lists.
+        /// </summary>
         public event NewJobTruckIDCompletedEventHandler NewJobTruckIDCompleted;
         
         public event GetJobTruckByJobTruckIDCompletedEventHandler GetJobTruckByJobTruckIDCompleted;
@@ -2055,12 +2419,18 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveJobTruck1CompletedEventHandler SaveJobTruck1Completed;
         
+        /// <summary>
+        /// Pickup info for trucks has only the plain triple.
+        /// </summary>
         public event GetJobTruckPickInfoByJobTruckPickInfoIDCompletedEventHandler GetJobTruckPickInfoByJobTruckPickInfoIDCompleted;
         
         public event GetJobTruckPickInfoByConditionCompletedEventHandler GetJobTruckPickInfoByConditionCompleted;
         
         public event SaveJobTruckPickInfoCompletedEventHandler SaveJobTruckPickInfoCompleted;
         
+        /// <summary>
+        /// Job logs and job log types each have a full triple.
+        /// </summary>
         public event GetJobLogByJobLogIDCompletedEventHandler GetJobLogByJobLogIDCompleted;
         
         public event GetJobLogByConditionCompletedEventHandler GetJobLogByConditionCompleted;
@@ -2073,12 +2443,21 @@ namespace DormeVan.WinTruck.WebService {
         
         public event SaveJobLogTypeCompletedEventHandler SaveJobLogTypeCompleted;
         
+        /// <summary>
+        /// A subscribed handler keeps a reference to its target object for as long as this proxy
+        /// instance holds it, so long-lived proxies should have handlers removed with -= when the
+        /// form or object that added them goes away.
+        /// </summary>
         public event GetKBControlByKBControlIDCompletedEventHandler GetKBControlByKBControlIDCompleted;
         
         public event GetKBControlByConditionCompletedEventHandler GetKBControlByConditionCompleted;
         
         public event SaveKBControlCompletedEventHandler SaveKBControlCompleted;
         
+        /// <summary>
+        /// Knowledge-base items declare only a next-ID event and a lookup by item ID in this class
+        /// body.
+        /// </summary>
         public event NextKBItemIDCompletedEventHandler NextKBItemIDCompleted;
         
         public event GetKBItemByKBItemIDCompletedEventHandler GetKBItemByKBItemIDCompleted;
