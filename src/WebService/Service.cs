@@ -2513,6 +2513,19 @@ namespace DormeVan.WinTruck.WebService {
         public event SaveOAStatDailyCompletedEventHandler SaveOAStatDailyCompleted;
         
         public event GetObjectVersionByObjectVersionIDCompletedEventHandler GetObjectVersionByObjectVersionIDCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
 

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace WinTruck.Tests
+{
+    /// <summary>
+    /// Runs test code on one UI thread and answers the message boxes that the program shows,
+    /// recording the text of each.
+    /// </summary>
+    public static class Ui
+    {
+        public static readonly List<string> Shown = new List<string>();
+        static readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+
+        /// <summary>Queues the button that the next message boxes get; OK when none is queued.</summary>
+        public static void Answer(params DialogResult[] results)
+        {
+            foreach (DialogResult r in results) answers.Enqueue(r);
+        }
+
+        /// <summary>Points the program's service address (frmMain.c_ServiceUriKey) at url.</summary>
+        public static void SetServiceUrl(string url)
+        {
+            System.Collections.Specialized.NameValueCollection settings = System.Configuration.ConfigurationManager.AppSettings;
+            typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false, null);
+            settings[DormeVan.WinMain.frmMain.c_ServiceUriKey] = url;
+        }
+
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            Thread t = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 50;
+                timer.Tick += (s, e) => CloseMessageBoxes();
+                timer.Start();
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+                finally { timer.Stop(); timer.Dispose(); }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (error != null) throw new Exception("UI code failed", error);
+        }
+
+        static void CloseMessageBoxes()
+        {
+            foreach (Form f in ToArray())
+            {
+                if (f.GetType().Name != "MessageBoxForm") continue;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                lock (Shown) Shown.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+            }
+        }
+
+        static Form[] ToArray()
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form f in Application.OpenForms) forms.Add(f);
+            return forms.ToArray();
+        }
+    }
+}
