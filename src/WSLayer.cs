@@ -284,6 +284,92 @@ namespace DormeVan.WinTruck
         #endregion
 
 
+        #region 登录
+        /// <summary>
+        /// Logs on with the user name and password. Returns the session guid, or null if the logon
+        /// fails, after the matching dialog has been shown.
+        /// </summary>
+        public static string Login(string username, string password)
+        {
+            string rtn = null;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference(username, password);
+
+            try
+            {
+                rtn = service.Login();
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+            return rtn;
+        }
+
+        /// <summary>
+        /// Returns the session's code and master tables, or null if the call fails.
+        /// </summary>
+        public static System.Data.DataSet GetMemoryDB()
+        {
+            DataSet ds = null;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+
+            try
+            {
+                ds = service.GetMemoryDB();
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+
+            return ds;
+        }
+
+        /// <summary>
+        /// Returns the server's time, or the local time if the call fails.
+        /// </summary>
+        public static DateTime GetSysTime()
+        {
+            DateTime rtn = DateTime.Now;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+
+            try
+            {
+                rtn = service.GetSysTime();
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+            return rtn;
+        }
+        #endregion
+
+
         #region ERP_Cargo INPUT
         #region TJob
 
