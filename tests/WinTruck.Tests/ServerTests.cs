@@ -1,4 +1,6 @@
 using System.Data;
+using System.IO;
+using DormeVan.SystemFrameworks;
 using DormeVan.WinMain;
 using DormeVan.WinTruck;
 using Xunit;
@@ -54,8 +56,11 @@ namespace WinTruck.Tests
         public void ConditionWithAnSqlErrorShowsTheLogicDialog()
         {
             Ui.Shown.Clear();
+            long logged = File.Exists(UserLog.FileName) ? new FileInfo(UserLog.FileName).Length : 0;
             Ui.Run(() => Assert.Null(WSLayer.GetTTruckByCondition("WHERE NoSuchColumn=")));
             Assert.Equal(new[] { WSLayer.SP_LOGIC_TEXT }, Ui.Shown.ToArray());
+            // Only a server fault is logged, so this tells it from a failure on the client side.
+            Assert.True(new FileInfo(UserLog.FileName).Length > logged);
         }
     }
 }
