@@ -1007,5 +1007,226 @@ namespace DormeVan.WinTruck
 
         #endregion
 
+        #region Coagent, CodeTable, ReportException
+        /// <summary>
+        /// Not passed by ref, so nothing the server changes comes back to the caller.
+        /// </summary>
+        public static bool SaveCoagentSimple(System.Data.DataSet coagentData)
+        {
+            bool flag = false;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+            try
+            {
+                flag = service.SaveCoagentSimple(coagentData);
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+
+            return flag;
+        }
+
+        /// <summary>
+        /// Returns null if the call fails.
+        /// </summary>
+        public static System.Data.DataSet GetCoagentContactByCoagentID(string coagentID)
+        {
+            DataSet ds = null;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+
+            try
+            {
+                ds = service.GetCoagentContactByCoagentID(coagentID);
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+
+            return ds;
+        }
+
+        /// <summary>
+        /// Returns null if the call fails.
+        /// </summary>
+        public static System.Data.DataSet GetCoagentContactByCoagentContactID(string id)
+        {
+            DataSet ds = null;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+
+            try
+            {
+                ds = service.GetCoagentContactByCoagentContactID(id);
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+
+            return ds;
+        }
+
+        /// <summary>
+        /// The dataset is passed by ref. After a successful call the caller's variable may refer to
+        /// the dataset the server returned.
+        /// </summary>
+        public static bool SaveCoagentContact(ref System.Data.DataSet coagentContactData)
+        {
+            bool flag = false;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+            try
+            {
+                flag = service.SaveCoagentContact(ref coagentContactData);
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+
+            return flag;
+        }
+
+        /// <summary>
+        /// Returns null if the call fails.
+        /// </summary>
+        public static System.Data.DataSet GetCoagentFactoryByCoagentID(string coagentID)
+        {
+            DataSet ds = null;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+
+            try
+            {
+                ds = service.GetCoagentFactoryByCoagentID(coagentID);
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+
+            return ds;
+        }
+
+        /// <summary>
+        /// The dataset is passed by ref. After a successful call the caller's variable may refer to
+        /// the dataset the server returned.
+        /// </summary>
+        public static bool SaveCoagentFactory(ref System.Data.DataSet coagentFactoryData)
+        {
+            bool flag = false;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+            try
+            {
+                flag = service.SaveCoagentFactory(ref coagentFactoryData);
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+
+            return flag;
+        }
+
+        /// <summary>
+        /// Saves the code table tableName from the CodeTable table of codeTableData.
+        /// </summary>
+        public static bool SaveCodeTable(string tableName, System.Data.DataSet codeTableData)
+        {
+            bool flag = false;
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+            try
+            {
+                flag = service.SaveCodeTable(tableName, codeTableData);
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+
+            return flag;
+        }
+
+        /// <summary>
+        /// Sends an error report to the server. A failure is shown like any other.
+        /// </summary>
+        public static void ReportException(string text)
+        {
+            DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
+            try
+            {
+                service.ReportException(text);
+            }
+            catch (System.Net.WebException)
+            {
+                HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                HandleSoapException(soapEx);
+            }
+            catch (Exception)
+            {
+                HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+        }
+
+        #endregion
+
     }
 }
