@@ -1,6 +1,6 @@
 /*
  * Builds filter strings for driver records, fetches them through
- * WebServicesLayer.GetCoagentByCondition and binds the returned Coagent table to UGList. There are
+ * WSLayer.GetCoagentByCondition and binds the returned Coagent table to UGList. There are
  * two query paths: LoadUGList takes a saved-scheme condition, and QueryByCondition matches free
  * text against the name and Chinese address. Both add the driver flag and the role filter from
  * Helper.GetSecuString, and both stop with a message when that filter is empty. The toolbar
@@ -654,7 +654,7 @@ namespace DormeVan.WinTruck
 			}
 			queryString = queryString + " AND ("+secuStr+")" ;
 
-			DataSet rTDriver = WebServicesLayer.GetCoagentByCondition(queryString);
+			DataSet rTDriver = WSLayer.GetCoagentByCondition(queryString);
 			// When no rows come back, the grid and dsTdriver keep their previous contents and only
 			// a message is shown.
 			if (rTDriver.Tables["Coagent"].Rows.Count > 0)
@@ -713,7 +713,7 @@ namespace DormeVan.WinTruck
 			}
 			queryString = queryString + " AND ("+secuStr+")" ;
 
-			DataSet rTDriver = WebServicesLayer.GetCoagentByCondition(queryString);
+			DataSet rTDriver = WSLayer.GetCoagentByCondition(queryString);
 			if (rTDriver.Tables["Coagent"].Rows.Count > 0)
 			{
 				this.dsTdriver=rTDriver;

@@ -336,7 +336,7 @@ namespace DormeVan.WinTruck
             {
                 // SetControlsValue reads Rows[0], so the set returned for this id must hold at
                 // least one Coagent row.
-                dsTdriver = WinMain.WebServicesLayer.GetCoagentByCoagentID(id); 
+                dsTdriver = WSLayer.GetCoagentByCoagentID(id); 
                 SetControlsValue();
             }
         }
@@ -390,7 +390,7 @@ namespace DormeVan.WinTruck
             SetDataSetValue();
             // When the middle tier returns false, nothing is shown here and the row keeps its
             // edited values, so a second click sends them again.
-            if (WinMain.WebServicesLayer.SaveCoagentSimple(dsTdriver))
+            if (WSLayer.SaveCoagentSimple(dsTdriver))
             {
                 // AcceptChanges marks the saved row as unchanged in the local DataSet.
                 dsTdriver.AcceptChanges();

@@ -16,7 +16,6 @@ using System.Web.Services;
 using Infragistics.Win.Misc;
 using System.Collections;
 using DormeVan.WinMain;
-using DormeVan.WinCom;
 namespace DormeVan.WinTruck
 {
 	public class frmTJobList : frmBaseList

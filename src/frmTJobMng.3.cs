@@ -9,11 +9,8 @@ using System.Data.Sql;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DormeVan.WinMain;
-using DormeVan.DormeVanComLib ;
 using Infragistics.Win.UltraWinGrid;
-using DormeVan.Components;
 using DormeVan.WinTruck.WebService;
-using Microsoft.Web.Services3.Security.Tokens;
 
 namespace DormeVan.WinTruck
 {

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 
 using DormeVan.WinMain;
-using DormeVan.WinMain.Data;
 
 using DormeVan.Common;
 using DormeVan.Common.Data;
@@ -306,7 +305,7 @@ namespace DormeVan.WinTruck
 			{
 				// The operator ID is added to the report before the exception is thrown again to
 				// the caller.
-				WebServicesLayer.ReportException("Operator:"+frmMain.operatorID+ex.ToString());
+				WSLayer.ReportException("Operator:"+frmMain.operatorID+ex.ToString());
 				throw ex;
 			}
 		}
@@ -320,20 +319,20 @@ namespace DormeVan.WinTruck
 				// previous customer stays on screen.
 				UCCustomerPIC.Text="";
 				string customerID = UCCustomer.Value.ToString();
-				dsCoagentContact =  WebServicesLayer.GetCoagentContactByCoagentID(customerID);
+				dsCoagentContact =  WSLayer.GetCoagentContactByCoagentID(customerID);
 				UCCustomerPIC.DataSource =dsCoagentContact.Tables["CoagentContact"].DefaultView;
 				UCCustomerPIC.DisplayMember="ContactName";
 				UCCustomerPIC.ValueMember="CoagentContactID";
 				UCCustomerPIC.DataBind();
 
-				dsCoagentFactory = WebServicesLayer.GetCoagentFactoryByCoagentID(customerID);
+				dsCoagentFactory = WSLayer.GetCoagentFactoryByCoagentID(customerID);
 				UCAddress1.DataSource = dsCoagentFactory.Tables["CoagentFactory"].DefaultView;
 				UCAddress1.DisplayMember="FactoryAddress";
 				UCAddress1.ValueMember="CoagentFactoryID";
 				UCAddress1.DataBind();
 				UCAddress1.Text="";
 
-				dsCoagentFactory = WebServicesLayer.GetCoagentFactoryByCoagentID(customerID);
+				dsCoagentFactory = WSLayer.GetCoagentFactoryByCoagentID(customerID);
 				UCAddress2.DataSource = dsCoagentFactory.Tables["CoagentFactory"].DefaultView;
 				UCAddress2.DisplayMember="FactoryAddress";
 				UCAddress2.ValueMember="CoagentFactoryID";
@@ -348,7 +347,7 @@ namespace DormeVan.WinTruck
 						bool isDefault=System.Convert.ToBoolean(dr["IsDefault"]);
 						if (isDefault )
 						{
-							UCCustomerPIC.Text = Helper.GetDBString(dr["ContactName"]);
+							UCCustomerPIC.Text = GHelper.GetDBString(dr["ContactName"]);
 						}
 					}
 				}
@@ -398,7 +397,7 @@ namespace DormeVan.WinTruck
 			}
 			else//编辑
 			{
-				ds = WebServicesLayer.GetCoagentContactByCoagentContactID(this.UCCustomerPIC.Value.ToString());
+				ds = WSLayer.GetCoagentContactByCoagentContactID(this.UCCustomerPIC.Value.ToString());
 			}
 			DataRow dr = ds.Tables["CoagentContact"].Rows[0];
 			dr["CoagentID"]=Helper.GetControlValue(UCCustomer);
@@ -406,12 +405,12 @@ namespace DormeVan.WinTruck
 			dr["ContactPhone"]=Helper.GetControlValue(UTECustomerTEL);
 			dr["ContactFax"]=Helper.GetControlValue(UTECustomerFAX);
 			dr["ContactMobile"]=Helper.GetControlValue(UTECustomerMobile);
-			if (WebServicesLayer.SaveCoagentContact(ref ds))
+			if (WSLayer.SaveCoagentContact(ref ds))
 			{
 				Helper.MsgInformation("联系人保存成功!");
 				// The list is reloaded from the service so a newly created contact appears with
 				// its new ID.
-				dsCoagentContact = WebServicesLayer.GetCoagentContactByCoagentID(this.UCCustomer.Value.ToString());
+				dsCoagentContact = WSLayer.GetCoagentContactByCoagentID(this.UCCustomer.Value.ToString());
 				if (dsCoagentContact!=null)
 				{
 					UCCustomerPIC.Hz2HeadPyDataBind(dsCoagentContact.Tables[0].DefaultView,"CoagentContactID","ContactName");

@@ -547,7 +547,7 @@ namespace DormeVan.WinTruck
 			{
 				// The error is reported with the operator ID and then rethrown, so the caller
 				// still sees the failure.
-				WebServicesLayer.ReportException("Operator:"+frmMain.operatorID+ex.ToString());
+				WSLayer.ReportException("Operator:"+frmMain.operatorID+ex.ToString());
 				throw ex;
 			}
 		}

@@ -1,7 +1,7 @@
 /*
  * Turns text typed into the customer, region or address combos that matches no list row into a new
  * record. Each Leave handler checks for text with no selected row, builds a row from that text and
- * saves it, either through a dialog or through WebServicesLayer. It then rebinds the combos and
+ * saves it, either through a dialog or through WSLayer. It then rebinds the combos and
  * enters the text again so that the new row gets selected. Region saves replace the TRegion table
  * in the shared frmMain.memoryDB cache, and the customer list is rebuilt from that cache's Coagent
  * table. UCTTruckSource_InitializeLayout looks up the "Coagent" value list that InitUCTTruckSource
@@ -113,7 +113,7 @@ namespace DormeVan.WinTruck
                         // starts from this set.
                         dsCodeTable = new DataSet();
                         dsCodeTable.Tables.Add(dt);
-                        if (WebServicesLayer.SaveCodeTable(tableName, dsCodeTable))
+                        if (WSLayer.SaveCodeTable(tableName, dsCodeTable))
                         {
                             // On success, the cached TRegion table is swapped for an accepted copy
                             // of the saved table. On failure the cache is unchanged, but both
@@ -173,7 +173,7 @@ namespace DormeVan.WinTruck
                         tableName = "TRegion";
                         dsCodeTable = new DataSet();
                         dsCodeTable.Tables.Add(dt);
-                        if (WebServicesLayer.SaveCodeTable(tableName, dsCodeTable))
+                        if (WSLayer.SaveCodeTable(tableName, dsCodeTable))
                         {
                             dsCodeTable.AcceptChanges();
                             frmMain.memoryDB.Tables.Remove(tableName);
@@ -246,13 +246,13 @@ namespace DormeVan.WinTruck
                     r["ContactPhone"] = UTECustomerTEL.Text;
                     r["CoagentID"] = Helper.GetControlValue(UCCustomer);
                     r["FactoryAddress"] = UCAddress1.Text;
-                    if (WebServicesLayer.SaveCoagentFactory(ref ds))
+                    if (WSLayer.SaveCoagentFactory(ref ds))
                     {
                         ds.AcceptChanges();
                     }
                     // ds is replaced by the fetched set whether or not the save succeeded, so both
                     // combos show exactly what the service returns.
-                    ds = WebServicesLayer.GetCoagentFactoryByCoagentID(customerID);
+                    ds = WSLayer.GetCoagentFactoryByCoagentID(customerID);
                     this.UCAddress1.DataSource = ds.Tables["CoagentFactory"].DefaultView;
                     this.UCAddress1.DisplayMember = "FactoryAddress";
                     this.UCAddress1.ValueMember = "CoagentFactoryID";
@@ -291,11 +291,11 @@ namespace DormeVan.WinTruck
                     r["ContactPhone"] = UTECustomerTEL.Text;
                     r["CoagentID"] = Helper.GetControlValue(UCCustomer);
                     r["FactoryAddress"] = UCAddress2.Text;
-                    if (WebServicesLayer.SaveCoagentFactory(ref ds))
+                    if (WSLayer.SaveCoagentFactory(ref ds))
                     {
                         ds.AcceptChanges();
                     }
-                    ds = WebServicesLayer.GetCoagentFactoryByCoagentID(customerID);
+                    ds = WSLayer.GetCoagentFactoryByCoagentID(customerID);
                     this.UCAddress1.DataSource = ds.Tables["CoagentFactory"].DefaultView;
                     this.UCAddress1.DisplayMember = "FactoryAddress";
                     this.UCAddress1.ValueMember = "CoagentFactoryID";

@@ -8,7 +8,6 @@ using DormeVan.WinMain;
 using DormeVan.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using DormeVan.SysMng.Login;
 
 
 namespace DormeVan.WinTruck

@@ -41,7 +41,7 @@ namespace DormeVan.WinTruck
                         //保存数据
                         dsCodeTable = new DataSet();
                         dsCodeTable.Tables.Add(dtTemp);
-                        if (WebServicesLayer.SaveCodeTable(mTableName, dsCodeTable))
+                        if (WSLayer.SaveCodeTable(mTableName, dsCodeTable))
                         {
                             dsCodeTable.AcceptChanges();
                             // The cached "TRegion" table is replaced only after a successful save.
@@ -153,12 +153,12 @@ namespace DormeVan.WinTruck
                     dr["ContactPhone"] = UTECustomerTEL.Text;
                     dr["CoagentID"] = Helper.GetControlValue(UCCustomer);
                     dr["FactoryAddress"] = UCAddress.Text;
-                    if (WebServicesLayer.SaveCoagentFactory(ref ds))
+                    if (WSLayer.SaveCoagentFactory(ref ds))
                     {
                         ds.AcceptChanges();
                     }
                     //绑定客户的地址
-                    ds = WebServicesLayer.GetCoagentFactoryByCoagentID(OldCustomerID);
+                    ds = WSLayer.GetCoagentFactoryByCoagentID(OldCustomerID);
                     // The list is reloaded from the service for the customer read before the save,
                     // so the saved address appears with its server-assigned CoagentFactoryID.
                     UCAddress.DataSource = ds.Tables["CoagentFactory"].DefaultView;

@@ -242,9 +242,9 @@ namespace DormeVan.WinTruck
             // When only one container size was ordered, the job screen is blocked if that size has
             // nothing left. When both sizes were ordered, it is blocked only when both have
             // nothing left, so a single finished size still lets a job be opened.
-            if (Helper.GetDBInt(UNE20.Value) == 0 || Helper.GetDBInt(UNE40.Value) == 0)
+            if (GHelper.GetDBInt(UNE20.Value) == 0 || GHelper.GetDBInt(UNE40.Value) == 0)
             {
-                if (Helper.GetDBInt(UNE20.Value) != 0)
+                if (GHelper.GetDBInt(UNE20.Value) != 0)
                 {
                     if (GHelper.GetDBInt(UNTNUN1.Value) == 0)
                     {
@@ -253,7 +253,7 @@ namespace DormeVan.WinTruck
                     }
                 }
 
-                if (Helper.GetDBInt(UNE40.Value) != 0)
+                if (GHelper.GetDBInt(UNE40.Value) != 0)
                 {
                     if (GHelper.GetDBInt(UNTNUN2.Value) == 0)
                     {
@@ -266,14 +266,14 @@ namespace DormeVan.WinTruck
             {
                 string Str1 = "";
                 string Str2 = "";
-                if (Helper.GetDBInt(UNE20.Value) != 0)
+                if (GHelper.GetDBInt(UNE20.Value) != 0)
                 {
                     if (GHelper.GetDBInt(UNTNUN1.Value) == 0)
                     {
                         Str1 = "20柜 ";
                     }
                 }
-                if (Helper.GetDBInt(UNE40.Value) != 0)
+                if (GHelper.GetDBInt(UNE40.Value) != 0)
                 {
                     if (GHelper.GetDBInt(UNTNUN2.Value) == 0)
                     {
@@ -318,7 +318,7 @@ namespace DormeVan.WinTruck
         {
             // At least one container size must be non-zero. For example, 0 and 0 is rejected,
             // while 0 and 3 is accepted.
-            if (Helper.GetDBInt(UNE20.Value) == 0 && Helper.GetDBInt(UNE40.Value) == 0)
+            if (GHelper.GetDBInt(UNE20.Value) == 0 && GHelper.GetDBInt(UNE40.Value) == 0)
             {
                 Helper.MsgInformation("至少填写一种柜的数量!");
                 return;
@@ -404,7 +404,7 @@ namespace DormeVan.WinTruck
             {
                 UCCustomerPIC.Text = "";
                 String id = UCCustomer.Value.ToString();
-                dsCoagentContact = WebServicesLayer.GetCoagentContactByCoagentID(id);
+                dsCoagentContact = WSLayer.GetCoagentContactByCoagentID(id);
                 UCCustomerPIC.DataSource = dsCoagentContact.Tables["CoagentContact"].DefaultView;
                 UCCustomerPIC.DisplayMember = "ContactName";
                 UCCustomerPIC.ValueMember = "CoagentContactID";
@@ -412,7 +412,7 @@ namespace DormeVan.WinTruck
 
 
                 //*************地址*********
-                dsCoagentFactory = WebServicesLayer.GetCoagentFactoryByCoagentID(id);
+                dsCoagentFactory = WSLayer.GetCoagentFactoryByCoagentID(id);
 
                 UCAddress.DataSource = dsCoagentFactory.Tables["CoagentFactory"].DefaultView;
                 UCAddress.DisplayMember = "FactoryAddress";
@@ -429,7 +429,7 @@ namespace DormeVan.WinTruck
                         flag = Convert.ToBoolean(dr["IsDefault"]);
                         if (flag)
                         {
-                            UCCustomerPIC.Text = Helper.GetDBString(dr["ContactName"]);
+                            UCCustomerPIC.Text = GHelper.GetDBString(dr["ContactName"]);
                         }
                     }
                 }
@@ -480,7 +480,7 @@ namespace DormeVan.WinTruck
                 }
                 else
                 {
-                    ds = WebServicesLayer.GetCoagentContactByCoagentContactID(UCCustomerPIC.Value.ToString());
+                    ds = WSLayer.GetCoagentContactByCoagentContactID(UCCustomerPIC.Value.ToString());
                 }
                 // Both branches rely on Rows[0] existing. The lookup by ID must return the
                 // contact, or this throws.
@@ -491,10 +491,10 @@ namespace DormeVan.WinTruck
                 dr["ContactFax"] = Helper.GetControlValue(UTECustomerFAX);
                 dr["ContactMobile"] = Helper.GetControlValue(UTECustomerMobile);
 
-                if (WebServicesLayer.SaveCoagentContact(ref ds))
+                if (WSLayer.SaveCoagentContact(ref ds))
                 {
                     Helper.MsgInformation("联系人保存成功!");
-                    dsCoagentContact = WebServicesLayer.GetCoagentContactByCoagentID(UCCustomer.Value.ToString());
+                    dsCoagentContact = WSLayer.GetCoagentContactByCoagentID(UCCustomer.Value.ToString());
                     if (dsCoagentContact != null)
                     {
                         // Rebinds using the same value and display members as
