@@ -9,7 +9,7 @@ namespace DormeVan.WinMain
     /// The main window: an MDI container with a menu entry for each of the module's lists. It
     /// holds the session that the module's forms read.
     /// </summary>
-    public partial class frmMain : Form
+    public class frmMain : Form
     {
         /// <summary>The appSettings key of the service address.</summary>
         public const string c_ServiceUriKey = "ServiceUrl";
@@ -32,41 +32,28 @@ namespace DormeVan.WinMain
             this.WindowState = FormWindowState.Maximized;
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem truck = new ToolStripMenuItem("拖车");
-            truck.DropDownItems.Add(ListEntry("车辆管理"));
-            truck.DropDownItems.Add(ListEntry("司机管理"));
-            truck.DropDownItems.Add(ListEntry("拖车货源管理"));
-            truck.DropDownItems.Add(ListEntry("拖车作业列表"));
+            truck.DropDownItems.Add(ListEntry("车辆管理", delegate { return new frmTTruckList(); }));
+            truck.DropDownItems.Add(ListEntry("司机管理", delegate { return new frmTDriverList(); }));
+            truck.DropDownItems.Add(ListEntry("拖车货源管理", delegate { return new frmTTruckSourceList(); }));
+            truck.DropDownItems.Add(ListEntry("拖车作业列表", delegate { return new frmTJobList(); }));
             menu.Items.Add(truck);
             this.MainMenuStrip = menu;
             this.Controls.Add(menu);
         }
 
-        ToolStripMenuItem ListEntry(string text)
+        /// <summary>
+        /// A menu entry that opens its list form as an MDI child.
+        /// </summary>
+        ToolStripMenuItem ListEntry(string text, Func<Form> create)
         {
             ToolStripMenuItem item = new ToolStripMenuItem(text);
-            item.Click += delegate { OpenList(text); };
+            item.Click += delegate
+            {
+                Form list = create();
+                list.MdiParent = this;
+                list.Show();
+            };
             return item;
-        }
-
-        /// <summary>
-        /// Opens the list form of a menu entry as an MDI child.
-        /// </summary>
-        public Form OpenList(string text)
-        {
-            Form list = CreateList(text);
-            if (list == null) return null;
-            list.MdiParent = this;
-            list.Show();
-            return list;
-        }
-
-        partial void CreateListForm(string text, ref Form list);
-
-        Form CreateList(string text)
-        {
-            Form list = null;
-            CreateListForm(text, ref list);
-            return list;
         }
 
         /// <summary>

@@ -48,6 +48,30 @@ namespace WinTruck.Tests
             if (error != null) throw new Exception("UI code failed", error);
         }
 
+        /// <summary>
+        /// Clicks the main window's menu entry and returns the list form it opened.
+        /// </summary>
+        public static Form OpenFromMenu(DormeVan.WinMain.frmMain main, string text)
+        {
+            foreach (ToolStripMenuItem top in main.MainMenuStrip.Items)
+                foreach (ToolStripItem item in top.DropDownItems)
+                    if (item.Text == text)
+                    {
+                        item.PerformClick();
+                        Application.DoEvents();
+                        return main.MdiChildren[main.MdiChildren.Length - 1];
+                    }
+            return null;
+        }
+
+        /// <summary>The newest open form of type T, or null.</summary>
+        public static T Find<T>() where T : Form
+        {
+            T found = null;
+            foreach (Form f in ToArray()) if (f is T) found = (T)f;
+            return found;
+        }
+
         static void CloseMessageBoxes()
         {
             foreach (Form f in ToArray())
