@@ -146,15 +146,15 @@ namespace DormeVan.WinTruck
                 // Assumes the view query matched this ID. No row means an index exception.
                 DataRow row = dsVTrucksource.Tables["VTTruckSource"].Rows[0];
                 UTETTruckSourceID.Text = GHelper.GetDBString(row["TTruckSourceID"]);
-                // TJobModeID maps to the option set as Export = 0 and Import = 1. Any other value
+                // TJobModeID maps to the option set as Import = 0 and Export = 1. Any other value
                 // leaves the current selection unchanged.
                 if (GHelper.GetDBString(row["TJobModeID"]) == "Export")
                 {
-                    UOSTTruckMode.CheckedIndex = 0;
+                    UOSTTruckMode.CheckedIndex = 1;
                 }
                 if (GHelper.GetDBString(row["TJobModeID"]) == "Import")
                 {
-                    UOSTTruckMode.CheckedIndex = 1;
+                    UOSTTruckMode.CheckedIndex = 0;
                 }
                 //拖车类型
                 UCTJobType.Value = GHelper.GetDBString(row["TJobTypeID"]);
@@ -585,8 +585,8 @@ namespace DormeVan.WinTruck
             e.Layout.Bands[0].Columns["CustomerID"].ValueList = (IValueList)e.Layout.ValueLists["Coagent"];
             e.Layout.Bands[0].Columns["TJobModeID"].ValueList = (IValueList)e.Layout.ValueLists["TJobMode"];
             e.Layout.Bands[0].Columns["TTransitTypeID"].ValueList = (IValueList)e.Layout.ValueLists["TransitType"];
-            // The pickup and delivery columns 1 and 2 share one Stack list, and Creator, Principal
-            // and DriverID all share Operator.
+            // The pickup and delivery columns 1 and 2 share one Stack list, Creator and Principal
+            // share Operator, and DriverID (a driver is a coagent) uses Coagent.
             e.Layout.Bands[0].Columns["PickupStackID1"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
             e.Layout.Bands[0].Columns["PickupStackID2"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
             e.Layout.Bands[0].Columns["DeliveryStackID1"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
@@ -594,7 +594,7 @@ namespace DormeVan.WinTruck
             e.Layout.Bands[0].Columns["TRegion1"].ValueList = (IValueList)e.Layout.ValueLists["TRegion"];
             e.Layout.Bands[0].Columns["TRegion2"].ValueList = (IValueList)e.Layout.ValueLists["TRegion"];
             e.Layout.Bands[0].Columns["Creator"].ValueList = (IValueList)e.Layout.ValueLists["Operator"];
-            e.Layout.Bands[0].Columns["DriverID"].ValueList = (IValueList)e.Layout.ValueLists["Operator"];
+            e.Layout.Bands[0].Columns["DriverID"].ValueList = (IValueList)e.Layout.ValueLists["Coagent"];
             e.Layout.Bands[0].Columns["TJobID"].SortIndicator = SortIndicator.Ascending;
         }
         /// <summary>
