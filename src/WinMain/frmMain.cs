@@ -29,6 +29,7 @@ namespace DormeVan.WinMain
         {
             this.IsMdiContainer = true;
             this.Text = companyName + " - " + branchShort + " - " + (rowOperator == null ? "" : rowOperator["OperatorName"]);
+            this.Size = new System.Drawing.Size(1200, 900);
             this.WindowState = FormWindowState.Maximized;
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem truck = new ToolStripMenuItem("拖车");
