@@ -24,9 +24,25 @@ namespace WinTruck.Tests
         /// <summary>Points the program's service address (frmMain.c_ServiceUriKey) at url.</summary>
         public static void SetServiceUrl(string url)
         {
+            // Mono's System.Web swaps in its own configuration system on first use, which reads
+            // the test host's configuration and not this assembly's: let it, then put back the
+            // one that reads ours.
+            FieldInfo system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            Type web = Type.GetType("System.Web.Services.Configuration.WebServicesSection, System.Web.Services, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a");
+            if (system != null && web != null)
+            {
+                object client = system.GetValue(null);
+                web.GetProperty("Current", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).GetValue(null, null);
+                if (client.GetType().Name == "ClientConfigurationSystem")
+                    system.SetValue(null, client);
+            }
             System.Collections.Specialized.NameValueCollection settings = System.Configuration.ConfigurationManager.AppSettings;
             typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false, null);
             settings[DormeVan.WinMain.frmMain.c_ServiceUriKey] = url;
+            // Mono builds AppSettings anew from its cached configuration on every read: set it there too.
+            PropertyInfo config = system == null ? null : system.GetValue(null).GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            if (config != null)
+                ((System.Configuration.Configuration)config.GetValue(system.GetValue(null), null)).AppSettings.Settings[DormeVan.WinMain.frmMain.c_ServiceUriKey].Value = url;
         }
 
         public static void Run(Action body)
