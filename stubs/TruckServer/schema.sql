@@ -83,10 +83,10 @@ CREATE TABLE FTJob (FTJobID TEXT PRIMARY KEY, CustomerID TEXT, CustomerPIC TEXT,
 CREATE TABLE ExceptionLog (ExceptionLogID INTEGER PRIMARY KEY AUTOINCREMENT, OperatorID TEXT, ExceptionText TEXT, CreateTime DATETIME);
 
 -- A truck source with the containers moved by its jobs that are not Disabled:
--- TT0001 = one 20', TT0002 = one 40', TT0003 = two 20'. Leavings = ordered number - completed.
+-- TT0001 = one 20', TT0002 = one 40', TT0003 = two 20'. Leavings = ordered number (none = 0) - completed.
 CREATE VIEW VTTruckSource AS
 SELECT s.*, IFNULL(c.C20, 0) AS "20Completed", IFNULL(c.C40, 0) AS "40Completed",
-  s.Container20Number - IFNULL(c.C20, 0) AS "20Leavings", s.Container40Number - IFNULL(c.C40, 0) AS "40Leavings"
+  IFNULL(s.Container20Number, 0) - IFNULL(c.C20, 0) AS "20Leavings", IFNULL(s.Container40Number, 0) - IFNULL(c.C40, 0) AS "40Leavings"
 FROM TTruckSource s LEFT JOIN (
   SELECT TTruckSourceID,
     SUM(CASE TTransitTypeID WHEN 'TT0001' THEN 1 WHEN 'TT0003' THEN 2 ELSE 0 END) AS C20,
