@@ -144,11 +144,11 @@ namespace DormeVan.WinTruck
 			// for transit types other than TT0001 to TT0003.
 			if (GHelper.GetDBString(dr["TJobModeID"])=="Export")
 			{
-				UOSTJobMode.CheckedIndex=0;
+				UOSTJobMode.CheckedIndex=1;
 			}
 			if (GHelper.GetDBString(dr["TJobModeID"])=="Import")
 			{
-				UOSTJobMode.CheckedIndex=1;
+				UOSTJobMode.CheckedIndex=0;
 			}
 			UCTJobType.Value=GHelper.GetDBString(dr["TJobTypeID"]);
 
