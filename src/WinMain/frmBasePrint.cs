@@ -97,6 +97,19 @@ namespace DormeVan.WinMain
                     pe.HasMorePages = next < lines.Length;
                 };
                 preview.Document = document;
+                // Mono's preview dialog shows its print button on a ToolBar that does nothing with
+                // it; the button prints the document to the machine's default printer.
+                foreach (Control control in preview.Controls)
+                {
+                    if (control is ToolBar)
+                        ((ToolBar)control).ButtonClick += delegate(object s, ToolBarButtonClickEventArgs be)
+                        {
+                            if (be.Button != ((ToolBar)s).Buttons[0])
+                                return;
+                            document.PrintController = new StandardPrintController();
+                            document.Print();
+                        };
+                }
                 preview.ShowDialog(this);
             }
         }
