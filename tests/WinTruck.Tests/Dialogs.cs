@@ -24,6 +24,10 @@ namespace WinTruck.Tests
         /// <summary>Points the program's service address (frmMain.c_ServiceUriKey) at url.</summary>
         public static void SetServiceUrl(string url)
         {
+            // Mono's System.Web puts its own configuration system in place at the first SOAP call,
+            // with AppSettings of its own: put it in place first, so that the calls read this one.
+            Type.GetType("System.Web.Configuration.WebConfigurationManager, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")
+                .GetMethod("GetSection", new[] { typeof(string) }).Invoke(null, new object[] { "appSettings" });
             System.Collections.Specialized.NameValueCollection settings = System.Configuration.ConfigurationManager.AppSettings;
             typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false, null);
             settings[DormeVan.WinMain.frmMain.c_ServiceUriKey] = url;
