@@ -48,7 +48,9 @@ namespace DormeVan.WinTruck
                             // If the save fails, the cache is left as it was and the rebind below
                             // shows no new region.
                             frmMain.memoryDB.Tables.Remove(mTableName);
-                            DataTable dtTest = dsCodeTable.Tables["CodeTable"].Copy();
+                            // The save is not by ref, so the new row's server-assigned ID comes
+                            // only from the server's copy of the table.
+                            DataTable dtTest = WSLayer.GetMemoryDB().Tables[mTableName].Copy();
                             dtTest.TableName = mTableName;
                             frmMain.memoryDB.Tables.Add(dtTest);
 
