@@ -68,6 +68,13 @@ namespace WinTruck.Tests
             return (DataView)Get<UltraGrid>(list, "UGList").DataSource;
         }
 
+        /// <summary>Runs the handler that the control's Leave event is wired to, as leaving it does.</summary>
+        static void Leave(object form, string control)
+        {
+            form.GetType().GetMethod(control + "_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         static string Unique(string prefix)
         {
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -190,7 +197,14 @@ namespace WinTruck.Tests
                 Click(f, "UBReDo");
                 Assert.Equal(1m, Get<UltraNumericEditor>(f, "UNTNUN1").Value);
                 Assert.Equal(1m, Get<UltraNumericEditor>(f, "UNEDONE1").Value);
-                Assert.Equal(1, Get<UltraGrid>(f, "UGTruck").Rows.Count);
+                UltraGrid jobs = Get<UltraGrid>(f, "UGTruck");
+                Assert.Equal(1, jobs.Rows.Count);
+                Get<TabControl>(f, "ultraTabControl1").SelectedIndex = 1;
+                jobs.CurrentCell = jobs.Rows[0].Cells[0];
+                Click(f, "UBList");
+                job = Ui.Find<frmTJobMng>();
+                Assert.Equal("MC", job.mode);
+                Assert.Equal(jobs.Rows[0].Cells["TJobID"].Value, job.id);
                 main.Close();
             });
         }
@@ -258,6 +272,131 @@ namespace WinTruck.Tests
                 UltraGrid grid = Get<UltraGrid>(list, "UGList");
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 Assert.Equal(System.Drawing.Color.SpringGreen, grid.ActiveRow.Appearance.BackColor);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void AnUnknownCustomerIsCreatedAndSelected()
+        {
+            string name = Unique("新客户");
+            Ui.Run(() =>
+            {
+                frmMain main;
+                frmTTruckSourceList list = OpenList(out main);
+                frmTtruckSourceMng f = NewSource(list, name, "1", Unique("新客户货"));
+                System.Windows.Forms.Timer save = new System.Windows.Forms.Timer();
+                save.Interval = 100;
+                save.Tick += delegate
+                {
+                    DormeVan.WinSysMng.frmTruckCoagentMng dialog = Ui.Find<DormeVan.WinSysMng.frmTruckCoagentMng>();
+                    if (dialog != null && dialog.Visible)
+                        Get<Button>(dialog, "UBSave").PerformClick();
+                };
+                save.Start();
+                Ui.Answer(DialogResult.Yes);
+                Leave(f, "UCCustomer");
+                save.Stop();
+
+                DataTable saved = WSLayer.GetCoagentByCondition("WHERE CoagentShort='" + name + "'").Tables["Coagent"];
+                Assert.Equal(1, saved.Rows.Count);
+                Assert.Equal(saved.Rows[0]["CoagentID"], Get<UltraCombo>(f, "UCCustomer").Value);
+                Assert.Equal(name, Get<UltraCombo>(f, "UCCustomer").Text);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void ANewRegionIsAddedAndOfferedAtOnce()
+        {
+            string region = Unique("区");
+            Ui.Run(() =>
+            {
+                frmMain main;
+                frmTTruckSourceList list = OpenList(out main);
+                frmTtruckSourceMng f = NewSource(list, "华达电子", "1", Unique("新区货"));
+                UltraCombo combo = Get<UltraCombo>(f, "UCTRegionID");
+                combo.Text = region;
+                Ui.Answer(DialogResult.Yes);
+                Leave(f, "UCTRegionID");
+                Assert.NotNull(combo.SelectedRow);
+                string regionId = Convert.ToString(combo.Value);
+                Assert.NotEqual("", regionId);
+                Assert.NotEmpty(WSLayer.GetMemoryDB().Tables["TRegion"].Select("ID='" + regionId + "' AND DefCN='" + region + "'"));
+
+                Click(f, "UBSave");
+                string id = Get<UltraTextEditor>(f, "UTETTruckSourceID").Text;
+                Assert.Equal(regionId, WSLayer.GetTTruckSourceByTTruckSourceID(id).Tables["TTruckSource"].Rows[0]["TRegionID"]);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void ANewAddressIsSavedAsAFactoryOfTheCustomer()
+        {
+            string address = Unique("工业路");
+            Ui.Run(() =>
+            {
+                frmMain main;
+                frmTTruckSourceList list = OpenList(out main);
+                frmTtruckSourceMng f = NewSource(list, "新海贸易", "1", Unique("新址货"));
+                Get<UltraCombo>(f, "UCAddress").Text = address;
+                Leave(f, "UCAddress");
+                Assert.NotNull(Get<UltraCombo>(f, "UCAddress").SelectedRow);
+                DataTable factories = WSLayer.GetCoagentFactoryByCoagentID("C000002").Tables["CoagentFactory"];
+                Assert.Single(factories.Select("FactoryAddress='" + address + "'"));
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void TheContactButtonSavesTheShownContact()
+        {
+            string contact = Unique("联系人");
+            Ui.Run(() =>
+            {
+                frmMain main;
+                frmTTruckSourceList list = OpenList(out main);
+                frmTtruckSourceMng f = NewSource(list, "新海贸易", "1", Unique("联系货"));
+                Get<UltraCombo>(f, "UCCustomerPIC").Text = contact;
+                Get<UltraTextEditor>(f, "UTECustomerTEL").Text = "0755-8888888";
+                Ui.Shown.Clear();
+                Click(f, "UBSPIC");
+                Assert.Equal(new[] { "联系人保存成功!" }, Ui.Shown.ToArray());
+                DataRow[] saved = WSLayer.GetCoagentContactByCoagentID("C000002").Tables["CoagentContact"].Select("ContactName='" + contact + "'");
+                Assert.Single(saved);
+                Assert.Equal("0755-8888888", saved[0]["ContactPhone"]);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void AFinishedSourceShowsInTheRefreshedListAndOpensReadOnly()
+        {
+            string goods = Unique("完成货");
+            Ui.Run(() =>
+            {
+                frmMain main;
+                frmTTruckSourceList list = OpenList(out main);
+                frmTtruckSourceMng f = NewSource(list, "华达电子", "1", goods);
+                Click(f, "UBSave");
+                f.Close();
+                Search(list, goods);
+                UltraGrid grid = Get<UltraGrid>(list, "UGList");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Click(list, "UBModify");
+                f = Ui.Find<frmTtruckSourceMng>();
+                Get<UltraCombo>(f, "UCTTruckSourceStatus").Value = "Finish";
+                Click(f, "UBSave");
+                f.Close();
+
+                Assert.Equal("Finish", ((DataView)grid.DataSource)[0]["TTruckSourceStatusID"]);
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Click(list, "UBModify");
+                f = Ui.Find<frmTtruckSourceMng>();
+                Assert.False(f.issave);
+                Assert.False(Get<Button>(f, "UBSave").Enabled);
+                Assert.False(Get<Button>(f, "UBTruck").Enabled);
                 main.Close();
             });
         }
