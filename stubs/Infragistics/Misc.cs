@@ -32,6 +32,21 @@ namespace Infragistics.Win.Misc
     public class UltraLabel : Label
     {
         public Appearance Appearance { get; set; }
+
+        /// <summary>
+        /// Mono's Label leaves out a line that its height can't hold whole, so a designed label
+        /// lower than its font would stay blank: such a label shows its text cut at the bottom.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (e.Graphics.MeasureString(Text, Font).Height <= Height)
+            {
+                base.OnPaint(e);
+                return;
+            }
+            using (Brush brush = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+                e.Graphics.DrawString(Text, Font, brush, 0, 0);
+        }
     }
 
     public class UltraGroupBox : GroupBox, ISupportInitialize
