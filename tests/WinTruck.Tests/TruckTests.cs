@@ -183,6 +183,8 @@ namespace WinTruck.Tests
             {
                 UltraGrid grid = Search(list, head);
                 Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal("车牌号", grid.Columns["TTruckNumber"].HeaderText);
+                Assert.False(grid.Columns["TTruckID"].Visible);
                 Assert.Equal("维修", Shown(RowsWith(grid, "TTruckNumber", head + "2")[0], "TTruckStatusID"));
                 Assert.Equal("刘师傅", Shown(RowsWith(grid, "TTruckNumber", head + "1")[0], "DefaultDriverID"));
                 Assert.Equal(2, grid.DisplayLayout.Bands[0].Summaries[0].Value);
