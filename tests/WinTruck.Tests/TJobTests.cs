@@ -242,5 +242,37 @@ namespace WinTruck.Tests
                 main.Close();
             });
         }
+
+        [Fact]
+        public void BilledFeeRowCannotBeChangedOrDeleted()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = new frmMain();
+                main.Show();
+                string id = Get<TextBox>(AddJob(main, Container(), 300), "UTETJobID").Text;
+                DataSet fees = WSLayer.GetTJobBalanceByCondition("WHERE TJobID='" + id + "'");
+                fees.Tables["TJobBalance"].Rows[0]["AccountID"] = "A" + id;
+                Assert.True(WSLayer.SaveTJobBalance(fees));
+                frmTJobMng job = OpenJob(main, id);
+                UltraGrid grid = Get<UltraGrid>(job, "UGTFeeIncome");
+                ShowTab(grid);
+                grid.Focus();
+                Ui.Shown.Clear();
+                grid.CurrentCell = grid.Rows[0].Cells["Amount"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "999";
+                grid.CurrentCell = grid.Rows[0].Cells["Memo"];
+                Application.DoEvents();
+                grid.Rows[0].Selected = true; // and the Delete key
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+                Application.DoEvents();
+                Assert.Equal(new[] { "frmTJobMng.Msg.FeeCantModify", "frmTJobMng.Msg.FeeCantDisabled" }, Ui.Shown.ToArray());
+                Assert.Equal(300m, Convert.ToDecimal(((DataRowView)grid.Rows[0].DataBoundItem)["Amount"]));
+                Assert.Equal(2, grid.Rows.Count);
+                main.Close();
+            });
+        }
     }
 }
