@@ -76,6 +76,17 @@ namespace Infragistics.Win.UltraWinTabControl
         {
         }
 
+        protected override void ScaleCore(float dx, float dy)
+        {
+            // Mono lays the pages out as this control grows, before it scales their controls: a
+            // right-anchored control would move once for the growth and again by the scale.
+            foreach (TabPage page in TabPages)
+                page.SuspendLayout();
+            base.ScaleCore(dx, dy);
+            foreach (TabPage page in TabPages)
+                page.ResumeLayout(false);
+        }
+
         private class PageCollection : TabControl.ControlCollection
         {
             public PageCollection(UltraTabControl owner) : base(owner)
