@@ -38,13 +38,18 @@ namespace WinTruck.Tests
             Exception error = null;
             Thread t = new Thread(() =>
             {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-                timer.Interval = 50;
-                timer.Tick += (s, e) => CloseMessageBoxes();
-                timer.Start();
-                try { body(); }
+                System.Windows.Forms.Timer timer = null;
+                try
+                {
+                    // Inside the try: without an X display this throws, and the test must fail.
+                    timer = new System.Windows.Forms.Timer();
+                    timer.Interval = 50;
+                    timer.Tick += (s, e) => CloseMessageBoxes();
+                    timer.Start();
+                    body();
+                }
                 catch (Exception ex) { error = ex; }
-                finally { timer.Stop(); timer.Dispose(); }
+                finally { if (timer != null) { timer.Stop(); timer.Dispose(); } }
             });
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
