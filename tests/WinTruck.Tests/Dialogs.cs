@@ -73,6 +73,25 @@ namespace WinTruck.Tests
             return null;
         }
 
+        /// <summary>A control or field of a form, by its name in the form's code.</summary>
+        public static T Get<T>(object form, string name)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (f != null)
+                    return (T)f.GetValue(form);
+            }
+            throw new ArgumentException(name);
+        }
+
+        /// <summary>Clicks the form's button and lets the click's work run.</summary>
+        public static void Click(object form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+            Application.DoEvents();
+        }
+
         /// <summary>The newest open form of type T, or null.</summary>
         public static T Find<T>() where T : Form
         {

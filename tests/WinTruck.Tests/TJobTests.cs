@@ -8,6 +8,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static WinTruck.Tests.Ui;
 
 namespace WinTruck.Tests
 {
@@ -20,22 +21,6 @@ namespace WinTruck.Tests
         public TJobTests(Server server)
         {
             server.Use();
-        }
-
-        static T Get<T>(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new ArgumentException(name);
-        }
-
-        static void Click(object form, string button)
-        {
-            Get<Button>(form, button).PerformClick();
-            Application.DoEvents();
         }
 
         /// <summary>A container number with a valid check digit, unique to the call.</summary>

@@ -8,6 +8,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static WinTruck.Tests.Ui;
 
 namespace WinTruck.Tests
 {
@@ -17,24 +18,6 @@ namespace WinTruck.Tests
         public TruckSourceTests(Server server)
         {
             server.Use();
-        }
-
-        /// <summary>A control or field of a form, by its name in the form's code.</summary>
-        static T Get<T>(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (f != null)
-                    return (T)f.GetValue(form);
-            }
-            throw new ArgumentException(name);
-        }
-
-        static void Click(object form, string button)
-        {
-            Get<Button>(form, button).PerformClick();
-            Application.DoEvents();
         }
 
         /// <summary>Shows the main window and opens the truck source list from its menu.</summary>
