@@ -193,33 +193,21 @@ namespace WinTruck.Tests
         }
 
         [Fact]
-        public void SaveWithoutCountsIsRefused()
+        public void SaveWithoutCountsOrCustomerIsRefused()
         {
             Ui.Run(() =>
             {
                 frmMain main;
                 frmTTruckSourceList list = OpenList(out main);
-                frmTtruckSourceMng f = NewSource(list, "华达电子", "0", Unique("无柜"));
-                Ui.Shown.Clear();
-                Click(f, "UBSave");
-                Assert.Equal(new[] { "至少填写一种柜的数量!" }, Ui.Shown.ToArray());
-                Assert.Equal("N", f.mode);
-                main.Close();
-            });
-        }
-
-        [Fact]
-        public void SaveWithoutCustomerIsRefused()
-        {
-            Ui.Run(() =>
-            {
-                frmMain main;
-                frmTTruckSourceList list = OpenList(out main);
-                frmTtruckSourceMng f = NewSource(list, "", "1", Unique("无客户"));
-                Ui.Shown.Clear();
-                Click(f, "UBSave");
-                Assert.Equal(new[] { "请选择一个托运人!" }, Ui.Shown.ToArray());
-                Assert.Equal("N", f.mode);
+                foreach (string[] c in new[] { new[] { "华达电子", "0", "至少填写一种柜的数量!" }, new[] { "", "1", "请选择一个托运人!" } })
+                {
+                    frmTtruckSourceMng f = NewSource(list, c[0], c[1], Unique("拒存"));
+                    Ui.Shown.Clear();
+                    Click(f, "UBSave");
+                    Assert.Equal(new[] { c[2] }, Ui.Shown.ToArray());
+                    Assert.Equal("N", f.mode);
+                    f.Close();
+                }
                 main.Close();
             });
         }
