@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Resources;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -16,9 +17,13 @@ namespace DormeVan.WinMain
             MessageBox.Show(text, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
+        /// <summary>The client's message texts (Helper.resx), by key.</summary>
+        private static readonly ResourceManager messages = new ResourceManager(typeof(Helper));
+
+        /// <summary>Shows the text of a message key held in Helper.resx, any other text as it is.</summary>
         public static void MsgInformation(string text)
         {
-            MessageBox.Show(text, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(messages.GetString(text) ?? text, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>Asks a Yes/No question.</summary>

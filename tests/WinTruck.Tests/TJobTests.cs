@@ -253,7 +253,7 @@ namespace WinTruck.Tests
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
                 Application.DoEvents();
-                Assert.Equal(new[] { "frmTJobMng.Msg.FeeCantModify", "frmTJobMng.Msg.FeeCantDisabled" }, Ui.Shown.ToArray());
+                Assert.Equal(new[] { "已出账单的费用不能修改!", "已出账单的费用不能删除!" }, Ui.Shown.ToArray());
                 Assert.Equal(300m, Convert.ToDecimal(((DataRowView)grid.Rows[0].DataBoundItem)["Amount"]));
                 Assert.Equal(2, grid.Rows.Count);
                 main.Close();

@@ -228,7 +228,7 @@ namespace WinTruck.Tests
         public void ModifyWithNoRowAsksForOne()
         {
             OnList("车辆管理", list => Click(list, "UBModify"));
-            Assert.Equal(new[] { "frmTTruckList.Msg.NeedSelectJob" }, Ui.Shown.ToArray());
+            Assert.Equal(new[] { "请先选择一条记录!" }, Ui.Shown.ToArray());
             Assert.Null(Ui.Find<frmTTruckMng>());
         }
 
