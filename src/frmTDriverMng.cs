@@ -358,16 +358,19 @@ namespace DormeVan.WinTruck
         private void SetDataSetValue()
         {
             DataRow dr = dsTdriver.Tables["Coagent"].Rows[0];
-            // Every save overwrites Creator, CreateTime and BranchID with the current operator,
-            // system time and branch, in edit mode as well, and always sets IsDriver to true.
+            // Creator, CreateTime and BranchID are set to the current operator, system time and
+            // branch only for a new driver; every save sets IsDriver to true.
             dr["CoagentShort"] = WinMain.Helper.GetControlValue(UTEDriver);
             dr["CoagentTel"] = WinMain.Helper.GetControlValue(UTECoagentTEL);
             dr["CoagentMobile"] = WinMain.Helper.GetControlValue(UTECoagentMobile);
             dr["CoagentAddressCN"] = WinMain.Helper.GetControlValue(UTECoagentAddress);
             dr["IsDriver"] = true;
-            dr["Creator"] = WinMain.frmMain.operatorID;
-            dr["CreateTime"] = WinMain.Helper.GetSysTime();
-            dr["BranchID"] = WinMain.frmMain.branchID;
+            if (mode == "N")
+            {
+                dr["Creator"] = WinMain.frmMain.operatorID;
+                dr["CreateTime"] = WinMain.Helper.GetSysTime();
+                dr["BranchID"] = WinMain.frmMain.branchID;
+            }
             dr["CoagentStatusID"] = WinMain.Helper.GetControlValue(UCCoagentStatus);
         }
 

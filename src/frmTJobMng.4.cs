@@ -203,6 +203,7 @@ namespace DormeVan.WinTruck
 			UDTESettleFlagDate.Value = GHelper.GetDBString(dr["SettleFlagDate"]);
 			UCCreator.Value=GHelper.GetDBString(dr["Creator"]);
 			UDTECreateTime.Value = GHelper.GetDBString(dr["CreateTime"]);
+			UTEMemo.Text=GHelper.GetDBString(dr["Memo"]);
 			
 		}
 
@@ -233,14 +234,14 @@ namespace DormeVan.WinTruck
 			}
 			dr["PickupStackID1"]=Helper.GetControlValue(UCPickupStackID1);
 			dr["DeliveryStackID1"]=Helper.GetControlValue(UCDeliveryStackID1);
-			dr["TRegion1"]=UCTRegion1.Text;
+			dr["TRegion1"]=Helper.GetControlValue(UCTRegion1);
 			dr["Address1"]=UCAddress1.Text;
 			dr["ContainerNumber1"]=Helper.GetControlValue(UTEContainerNumber1);
 			dr["SealNumber1"]=Helper.GetControlValue(UTESealNumber1);
 
 			dr["PickupStackID2"]=Helper.GetControlValue(UCPickupStackID2);
 			dr["DeliveryStackID2"]=Helper.GetControlValue(UCDeliveryStackID2);
-			dr["TRegion2"]=UCTRegion2.Text;
+			dr["TRegion2"]=Helper.GetControlValue(UCTRegion2);
 			dr["Address2"]=UCAddress2.Text;
 			dr["ContainerNumber2"]=Helper.GetControlValue(UTEContainerNumber2);
 			dr["SealNumber2"]=Helper.GetControlValue(UTESealNumber2);
@@ -251,11 +252,14 @@ namespace DormeVan.WinTruck
 			dr["SettleFlagDate"]=Helper.GetControlValue(UDTESettleFlagDate);
 
 			dr["TJobStatusID"]=Helper.GetControlValue(UCTJobStatus);
-			dr["BranchID"]=frmMain.branchID;
-			// Principal and Creator are set to the current operator on every save, not taken from
-			// UCPrincipal or UCCreator, so editing a job records the editor in both fields.
-			dr["Principal"]= frmMain.operatorID;
-			dr["Creator"] = frmMain.operatorID;
+			// A new job takes the operator's branch; an edited job keeps its own. Principal and
+			// Creator come from UCPrincipal and UCCreator, which a new job sets to the operator.
+			if (mode=="N"||mode=="NP")
+			{
+				dr["BranchID"]=frmMain.branchID;
+			}
+			dr["Principal"]=Helper.GetControlValue(UCPrincipal);
+			dr["Creator"]=Helper.GetControlValue(UCCreator);
 			dr["CreateTime"]=Helper.GetControlValue(UDTECreateTime);
 			dr["Memo"]=Helper.GetControlValue(UTEMemo);
 		}

@@ -588,10 +588,13 @@ namespace DormeVan.WinTruck
 			dr["EngineNumber"] = Helper.GetControlValue(this.UTEEngineNumber);
 			dr["DefaultDriverID"] = Helper.GetControlValue(this.UCDefaultDriver);
 
-			// Creator, CreateTime and BranchID are rewritten on every save, including edits.
-			dr["Creator"] = DormeVan.WinMain.frmMain.operatorID;
-			dr["CreateTime"] = DormeVan.WinMain.Helper.GetSysTime();
-			dr["BranchID"] = DormeVan.WinMain.frmMain.branchID;
+			// Creator, CreateTime and BranchID are set only for a new truck; edits keep them.
+			if(this.mode == "N")
+			{
+				dr["Creator"] = DormeVan.WinMain.frmMain.operatorID;
+				dr["CreateTime"] = DormeVan.WinMain.Helper.GetSysTime();
+				dr["BranchID"] = DormeVan.WinMain.frmMain.branchID;
+			}
 		}
 
 		#endregion

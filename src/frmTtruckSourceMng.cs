@@ -226,11 +226,13 @@ namespace DormeVan.WinTruck
             dr["Container20Number"] = Helper.GetControlValue(UNE20);
             dr["Container40Number"] = Helper.GetControlValue(UNE40);
             dr["TTruckSourceStatusID"] = Helper.GetControlValue(UCTTruckSourceStatus);
-            dr["BranchID"] = frmMain.branchID;
-            // CreateTime and Creator are overwritten on every save, including edits of an existing
-            // order.
-            dr["CreateTime"] = Helper.GetSysTime();
-            dr["Creator"] = frmMain.operatorID;
+            // BranchID, CreateTime and Creator are set only for a new order; edits keep them.
+            if (mode == "N" || mode == "NP")
+            {
+                dr["BranchID"] = frmMain.branchID;
+                dr["CreateTime"] = Helper.GetSysTime();
+                dr["Creator"] = frmMain.operatorID;
+            }
             dr["Memo"] = Helper.GetControlValue(UTEMemo);
         }
 

@@ -132,15 +132,25 @@ namespace WinTruck.Tests
                 frmMain main = new frmMain();
                 main.Show();
                 string id = Get<TextBox>(AddJob(main, Container(), 200), "UTETJobID").Text;
+                DataSet ds = WSLayer.GetTJobByTJobID(id); // created by another operator, with a memo
+                ds.Tables["TJob"].Rows[0]["Creator"] = "op2";
+                ds.Tables["TJob"].Rows[0]["Principal"] = "op2";
+                ds.Tables["TJob"].Rows[0]["Memo"] = "旧备注";
+                Assert.True(WSLayer.SaveTJob(ds));
                 frmTJobMng job = OpenJob(main, id);
                 Assert.Equal("Export", Get<UltraOptionSet>(job, "UOSTJobMode").Value);
                 Get<TextBox>(job, "UTEGoodsName").Text = "电子元件";
+                Get<ComboBox>(job, "UCTRegion1").Text = "宝安";
                 Ui.Shown.Clear();
                 Click(job, "UBSave");
                 Assert.Equal(new[] { "保存成功!" }, Ui.Shown.ToArray());
                 DataRow saved = WSLayer.GetTJobByTJobID(id).Tables["TJob"].Rows[0];
                 Assert.Equal("Export", saved["TJobModeID"]);
                 Assert.Equal("电子元件", saved["GoodsName"]);
+                Assert.Equal("TR002", saved["TRegion1"]);
+                Assert.Equal("旧备注", saved["Memo"]);
+                Assert.Equal("op2", saved["Creator"]);
+                Assert.Equal("op2", saved["Principal"]);
                 main.Close();
             });
         }

@@ -106,6 +106,10 @@ namespace WinTruck.Tests
                 Click(f, "UBSave");
                 string id = Get<UltraTextEditor>(f, "UTETTruckSourceID").Text;
                 f.Close();
+                DataSet ds = WSLayer.GetTTruckSourceByTTruckSourceID(id); // created by another operator
+                ds.Tables["TTruckSource"].Rows[0]["Creator"] = "op2";
+                ds.Tables["TTruckSource"].Rows[0]["CreateTime"] = new DateTime(2024, 1, 3);
+                Assert.True(WSLayer.SaveTTruckSource(ref ds));
 
                 DataView rows = Search(list, goods);
                 Assert.Equal(1, rows.Count);
@@ -121,6 +125,8 @@ namespace WinTruck.Tests
                 DataRow saved = WSLayer.GetTTruckSourceByTTruckSourceID(id).Tables["TTruckSource"].Rows[0];
                 Assert.Equal("Export", saved["TJobModeID"]);
                 Assert.Equal("改过", saved["Memo"]);
+                Assert.Equal("op2", saved["Creator"]);
+                Assert.Equal(new DateTime(2024, 1, 3), Convert.ToDateTime(saved["CreateTime"]));
                 main.Close();
             });
         }

@@ -108,7 +108,8 @@ namespace WinTruck.Tests
             r["TTruckStatusID"] = status;
             r["DefaultDriverID"] = "C000003";
             r["BranchID"] = frmMain.branchID;
-            r["Creator"] = frmMain.operatorID;
+            r["Creator"] = "op2";
+            r["CreateTime"] = new DateTime(2024, 1, 2);
             ds.Tables["TTruck"].Rows.Add(r);
             Assert.True(WSLayer.SaveTTruck(ref ds));
         }
@@ -122,6 +123,8 @@ namespace WinTruck.Tests
             r["CoagentStatusID"] = status;
             r["IsDriver"] = true;
             r["BranchID"] = frmMain.branchID;
+            r["Creator"] = "op2";
+            r["CreateTime"] = new DateTime(2024, 1, 2);
             ds.Tables["Coagent"].Rows.Add(r);
             Assert.True(WSLayer.SaveCoagentSimple(ds));
         }
@@ -222,6 +225,8 @@ namespace WinTruck.Tests
             DataRow truck = Truck(plate);
             Assert.Equal("Repair", truck["TTruckStatusID"]);
             Assert.Equal("换轮胎", truck["TTruckDec"]);
+            Assert.Equal("op2", truck["Creator"]); // an edit keeps who created the truck, and when
+            Assert.Equal(new DateTime(2024, 1, 2), Convert.ToDateTime(truck["CreateTime"]));
         }
 
         [Fact]
@@ -324,6 +329,8 @@ namespace WinTruck.Tests
             Assert.Equal("020-1234", driver["CoagentTel"]);
             Assert.Equal("Disabled", driver["CoagentStatusID"]);
             Assert.True(Convert.ToBoolean(driver["IsDriver"]));
+            Assert.Equal("op2", driver["Creator"]); // an edit keeps who created the driver, and when
+            Assert.Equal(new DateTime(2024, 1, 2), Convert.ToDateTime(driver["CreateTime"]));
         }
     }
 }
