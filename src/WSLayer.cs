@@ -161,8 +161,8 @@ namespace DormeVan.WinTruck
                     MessageBox.Show(SP_LICENSE_TEXT, SP_LICENSE_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
                 // An empty actor means the fault did not come from the server's own actor scheme.
-                // Only the InvalidSecurity code is acted on. Any other code with an empty actor
-                // shows nothing and is only logged.
+                // The InvalidSecurity code ends the program; any other code gets the same dialog as
+                // an unrecognised actor.
                 case "":
                     // The warning text ties this code to the local clock being wrong. The client
                     // cannot recover by itself, so the process ends after the warning.
@@ -173,6 +173,7 @@ namespace DormeVan.WinTruck
                         // this fault.
                         System.Environment.Exit(0);
                     }
+                    HandleWebServicesException(WebServicesExceptionType.WebException);
                     break;
                 // Unrecognised actors are reported with the network dialog rather than the
                 // security one.

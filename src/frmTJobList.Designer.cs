@@ -394,7 +394,7 @@ namespace DormeVan.WinTruck
             // 
             // CreateTime
             // 
-            appearance7.ImageHAlign = Infragistics.Win.HAlign.Right;
+            appearance7.TextHAlign = Infragistics.Win.HAlign.Right;
             CreateTime.CellAppearance = appearance7;
             CreateTime.Header.Caption = "创建时间";
             CreateTime.Header.VisiblePosition = 33;

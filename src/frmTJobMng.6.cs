@@ -52,6 +52,7 @@ namespace DormeVan.WinTruck
                         // dialog has a bound row to select.
                         InitUCCustomer();
                         this.UCCustomer.Value = frm.id;
+                        frm.Dispose();
                     }
                     else
                     {

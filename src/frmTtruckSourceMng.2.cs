@@ -101,6 +101,7 @@ namespace DormeVan.WinTruck
                         mfrmTruckCoagentMng.ShowDialog();
                         InitUCCustomer();
                         UCCustomer.Value = mfrmTruckCoagentMng.id;
+                        mfrmTruckCoagentMng.Dispose();
                     }
                     else
                     {

@@ -340,9 +340,9 @@ namespace DormeVan.WinTruck
                 // Clears the row state so a later save is not sent as a second insert.
                 dsTrucksource.AcceptChanges();
                 DataRow dr = dsTrucksource.Tables[0].Rows[0];
-                // Only "N" switches to "M" here. A saved "NP" order keeps its mode, so the job and
-                // refresh buttons stay disabled until the form is reopened.
-                if (mode == "N")
+                // A saved new order ("N" or "NP") switches to "M", which enables the job and
+                // refresh buttons.
+                if (mode == "N" || mode == "NP")
                 {
                     mode = "M";
                     UTETTruckSourceID.Text = GHelper.GetDBString(dr["TTruckSourceID"]);
