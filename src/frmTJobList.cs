@@ -697,10 +697,10 @@ namespace DormeVan.WinTruck
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                frmTJobMng frmCreateCO = new frmTJobMng();
-                frmCreateCO.MdiParent = this.MdiParent;
-                frmCreateCO.mode = "N";
-                frmCreateCO.Show();
+                frmTJobMng jobForm = new frmTJobMng();
+                jobForm.MdiParent = this.MdiParent;
+                jobForm.mode = "N";
+                jobForm.Show();
             }
             finally
             {
@@ -716,11 +716,11 @@ namespace DormeVan.WinTruck
                 try
                 {
                     Cursor.Current = Cursors.WaitCursor;
-                    frmTJobMng frmCreateCO = new frmTJobMng();
-                    frmCreateCO.MdiParent = this.MdiParent;
-                    frmCreateCO.mode = "M";
-                    frmCreateCO.id = UGList.ActiveRow.Cells["TJobID"].Text;
-                    frmCreateCO.Show();
+                    frmTJobMng jobForm = new frmTJobMng();
+                    jobForm.MdiParent = this.MdiParent;
+                    jobForm.mode = "M";
+                    jobForm.id = UGList.ActiveRow.Cells["TJobID"].Text;
+                    jobForm.Show();
                 }
                 finally
                 {
