@@ -141,7 +141,7 @@ namespace DormeVan.WinTruck
             UltraGridColumn IsInToolBar = new UltraGridColumn("IsInToolBar");
             UltraGridColumn ShortCut = new UltraGridColumn("ShortCut");
             UltraGridColumn SN = new UltraGridColumn("SN");
-            UltraGridColumn Memo9 = new UltraGridColumn("Memo");
+            UltraGridColumn SecuObjMemo = new UltraGridColumn("Memo");
             UltraGridColumn DllName = new UltraGridColumn("DllName", 0);
             UltraGridColumn ModuleName = new UltraGridColumn("ModuleName", 1);
             UltraGridColumn BusiTypeID = new UltraGridColumn("BusiTypeID", 2);
@@ -580,10 +580,10 @@ namespace DormeVan.WinTruck
             SN.Header.VisiblePosition = 18;
             SN.Hidden = true;
             // 
-            // Memo9
+            // SecuObjMemo
             // 
-            Memo9.Header.VisiblePosition = 19;
-            Memo9.Hidden = true;
+            SecuObjMemo.Header.VisiblePosition = 19;
+            SecuObjMemo.Hidden = true;
             // 
             // DllName
             // 
@@ -622,7 +622,7 @@ namespace DormeVan.WinTruck
             IsInToolBar,
             ShortCut,
             SN,
-            Memo9,
+            SecuObjMemo,
             DllName,
             ModuleName,
             BusiTypeID});
