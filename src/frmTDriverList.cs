@@ -794,7 +794,7 @@ namespace DormeVan.WinTruck
 			}
 		}
 
-		private void Fefresh( string id)
+		private void RefreshList( string id)
 		{
 			try
 			{

@@ -465,7 +465,7 @@ namespace DormeVan.WinTruck
 		/// 刷新Grid数据
 		/// </summary>
 		/// <param name="id"></param>
-		private void Fefresh(string id)
+		private void RefreshList(string id)
 		{
 			try
 			{
