@@ -639,10 +639,10 @@ namespace DormeVan.WinTruck
 		protected override void LoadUGList(string queryString)
 		{	
 			// 增加是司机的条件
-			string transportString = "IsDriver='1'" ;
+			string driverString = "IsDriver='1'" ;
 			// The flag is appended with AND in every case, so the incoming string must already
 			// carry a condition.
-			queryString = queryString +" AND "+transportString;
+			queryString = queryString +" AND "+driverString;
 			// 增加过滤条件
 			string secuStr =  Helper.GetSecuString("frmDriverList","Driver");
 			// An empty role filter means no driver-management permission is configured, so the
