@@ -695,9 +695,9 @@ namespace DormeVan.WinTruck
 			string safeFactor = queryFactor == null ? "" : queryFactor.Replace("'", "''");
 			// Quotes are doubled first, so a factor of O'Neil gives " LIKE '%O''Neil%'". A null or
 			// empty factor yields '%%', which matches every non-null name or address.
-			string condtionStr = " LIKE '%"+safeFactor + "%'";
-			string queryString = "CoagentShort"+condtionStr;
-			queryString += " OR CoagentAddressCN"+condtionStr;
+			string conditionStr = " LIKE '%"+safeFactor + "%'";
+			string queryString = "CoagentShort"+conditionStr;
+			queryString += " OR CoagentAddressCN"+conditionStr;
 			// The parentheses keep the OR together, so the AND conditions added later apply to
 			// both the name match and the address match.
 			queryString = "WHERE (" + queryString + ")";
