@@ -582,21 +582,21 @@ namespace DormeVan.WinTruck
         {
             // Each referenced column must exist in the bound TJob data, or the indexer throws
             // while binding.
-            e.Layout.Bands[0].Columns["Principal"].ValueList = (IValueList)e.Layout.ValueLists["Operator"];
-            e.Layout.Bands[0].Columns["TJobTypeID"].ValueList = (IValueList)e.Layout.ValueLists["TJobType"];
-            e.Layout.Bands[0].Columns["CustomerID"].ValueList = (IValueList)e.Layout.ValueLists["Coagent"];
-            e.Layout.Bands[0].Columns["TJobModeID"].ValueList = (IValueList)e.Layout.ValueLists["TJobMode"];
-            e.Layout.Bands[0].Columns["TTransitTypeID"].ValueList = (IValueList)e.Layout.ValueLists["TransitType"];
+            e.Layout.Bands[0].Columns["Principal"].ValueList = e.Layout.ValueLists["Operator"];
+            e.Layout.Bands[0].Columns["TJobTypeID"].ValueList = e.Layout.ValueLists["TJobType"];
+            e.Layout.Bands[0].Columns["CustomerID"].ValueList = e.Layout.ValueLists["Coagent"];
+            e.Layout.Bands[0].Columns["TJobModeID"].ValueList = e.Layout.ValueLists["TJobMode"];
+            e.Layout.Bands[0].Columns["TTransitTypeID"].ValueList = e.Layout.ValueLists["TransitType"];
             // The pickup and delivery columns 1 and 2 share one Stack list, Creator and Principal
             // share Operator, and DriverID (a driver is a coagent) uses Coagent.
-            e.Layout.Bands[0].Columns["PickupStackID1"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
-            e.Layout.Bands[0].Columns["PickupStackID2"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
-            e.Layout.Bands[0].Columns["DeliveryStackID1"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
-            e.Layout.Bands[0].Columns["DeliveryStackID2"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
-            e.Layout.Bands[0].Columns["TRegion1"].ValueList = (IValueList)e.Layout.ValueLists["TRegion"];
-            e.Layout.Bands[0].Columns["TRegion2"].ValueList = (IValueList)e.Layout.ValueLists["TRegion"];
-            e.Layout.Bands[0].Columns["Creator"].ValueList = (IValueList)e.Layout.ValueLists["Operator"];
-            e.Layout.Bands[0].Columns["DriverID"].ValueList = (IValueList)e.Layout.ValueLists["Coagent"];
+            e.Layout.Bands[0].Columns["PickupStackID1"].ValueList = e.Layout.ValueLists["Stack"];
+            e.Layout.Bands[0].Columns["PickupStackID2"].ValueList = e.Layout.ValueLists["Stack"];
+            e.Layout.Bands[0].Columns["DeliveryStackID1"].ValueList = e.Layout.ValueLists["Stack"];
+            e.Layout.Bands[0].Columns["DeliveryStackID2"].ValueList = e.Layout.ValueLists["Stack"];
+            e.Layout.Bands[0].Columns["TRegion1"].ValueList = e.Layout.ValueLists["TRegion"];
+            e.Layout.Bands[0].Columns["TRegion2"].ValueList = e.Layout.ValueLists["TRegion"];
+            e.Layout.Bands[0].Columns["Creator"].ValueList = e.Layout.ValueLists["Operator"];
+            e.Layout.Bands[0].Columns["DriverID"].ValueList = e.Layout.ValueLists["Coagent"];
             e.Layout.Bands[0].Columns["TJobID"].SortIndicator = SortIndicator.Ascending;
         }
         /// <summary>
