@@ -405,8 +405,8 @@ namespace DormeVan.WinTruck
             if (UCCustomer.SelectedRow != null)
             {
                 UCCustomerPIC.Text = "";
-                String id = UCCustomer.Value.ToString();
-                dsCoagentContact = WSLayer.GetCoagentContactByCoagentID(id);
+                String customerId = UCCustomer.Value.ToString();
+                dsCoagentContact = WSLayer.GetCoagentContactByCoagentID(customerId);
                 UCCustomerPIC.DataSource = dsCoagentContact.Tables["CoagentContact"].DefaultView;
                 UCCustomerPIC.DisplayMember = "ContactName";
                 UCCustomerPIC.ValueMember = "CoagentContactID";
@@ -414,7 +414,7 @@ namespace DormeVan.WinTruck
 
 
                 //*************地址*********
-                dsCoagentFactory = WSLayer.GetCoagentFactoryByCoagentID(id);
+                dsCoagentFactory = WSLayer.GetCoagentFactoryByCoagentID(customerId);
 
                 UCAddress.DataSource = dsCoagentFactory.Tables["CoagentFactory"].DefaultView;
                 UCAddress.DisplayMember = "FactoryAddress";
