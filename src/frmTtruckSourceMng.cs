@@ -571,10 +571,10 @@ namespace DormeVan.WinTruck
 
             foreach (UltraGridBand ub in UGTruck.DisplayLayout.Bands)
             {
-                foreach (UltraGridColumn ugr in ub.Columns)
+                foreach (UltraGridColumn column in ub.Columns)
                 {
                     // The grid is view only. Jobs are edited through frmTJobMng by way of UBList.
-                    ugr.CellActivation = Activation.NoEdit;
+                    column.CellActivation = Activation.NoEdit;
                 }
             }
         }
