@@ -291,11 +291,11 @@ namespace DormeVan.WinTruck
                 }
             }
 
-            frmTJobMng o = new frmTJobMng();
-            o.MdiParent = MdiParent;
-            o.mode = "NP";
-            o.sourceid = UTETTruckSourceID.Text;
-            o.Show();
+            frmTJobMng jobForm = new frmTJobMng();
+            jobForm.MdiParent = MdiParent;
+            jobForm.mode = "NP";
+            jobForm.sourceid = UTETTruckSourceID.Text;
+            jobForm.Show();
         }
         
         /// <summary>
@@ -371,13 +371,13 @@ namespace DormeVan.WinTruck
                 try
                 {
                     Cursor.Current = Cursors.WaitCursor;
-                    frmTJobMng o = new frmTJobMng();
-                    o.MdiParent = MdiParent;
+                    frmTJobMng jobForm = new frmTJobMng();
+                    jobForm.MdiParent = MdiParent;
                     // "MC" opens an existing job by TJobID. This is distinct from the "NP" used
                     // above to create a job for this order.
-                    o.mode = "MC";
-                    o.id = UGTruck.ActiveRow.Cells["TJobID"].Text;
-                    o.Show();
+                    jobForm.mode = "MC";
+                    jobForm.id = UGTruck.ActiveRow.Cells["TJobID"].Text;
+                    jobForm.Show();
                 }
                 finally
                 {
