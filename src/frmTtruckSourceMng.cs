@@ -421,15 +421,13 @@ namespace DormeVan.WinTruck
                 UCAddress.ValueMember = "CoagentFactoryID";
                 UCAddress.DataBind();
                 UCAddress.Text = "";
-                bool flag;
                 // The last contact flagged IsDefault wins if more than one is flagged. Rows with a
                 // null flag are skipped.
                 foreach (DataRow dr in dsCoagentContact.Tables["CoagentContact"].Rows)
                 {
                     if (dr["IsDefault"] != DBNull.Value)
                     {
-                        flag = Convert.ToBoolean(dr["IsDefault"]);
-                        if (flag)
+                        if (Convert.ToBoolean(dr["IsDefault"]))
                         {
                             UCCustomerPIC.Text = GHelper.GetDBString(dr["ContactName"]);
                         }
