@@ -50,9 +50,9 @@ namespace DormeVan.WinTruck
                             frmMain.memoryDB.Tables.Remove(mTableName);
                             // The save is not by ref, so the new row's server-assigned ID comes
                             // only from the server's copy of the table.
-                            DataTable dtTest = WSLayer.GetMemoryDB().Tables[mTableName].Copy();
-                            dtTest.TableName = mTableName;
-                            frmMain.memoryDB.Tables.Add(dtTest);
+                            DataTable dtRegion = WSLayer.GetMemoryDB().Tables[mTableName].Copy();
+                            dtRegion.TableName = mTableName;
+                            frmMain.memoryDB.Tables.Add(dtRegion);
 
                             Helper.MsgInformation("保存成功!");
                         }
