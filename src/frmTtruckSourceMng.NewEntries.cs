@@ -25,17 +25,17 @@ namespace DormeVan.WinTruck
                     {
                         string mTableName = string.Empty;
                         string mValue = UCTRegionID.Text;
-                        DataRow drTRegionO = dsCodeTable.Tables["CodeTable"].NewRow();
+                        DataRow drTRegion = dsCodeTable.Tables["CodeTable"].NewRow();
                         // The row is attached to dsCodeTable before its fields are set. That
                         // dataset is replaced a few lines later, so only the imported copy reaches
                         // the save.
-                        dsCodeTable.Tables["CodeTable"].Rows.Add(drTRegionO);
-                        drTRegionO["DefBIG"] = UCTRegionID.Text;
-                        drTRegionO["DefCN"] = UCTRegionID.Text;
-                        drTRegionO["DefEN"] = UCTRegionID.Text;
+                        dsCodeTable.Tables["CodeTable"].Rows.Add(drTRegion);
+                        drTRegion["DefBIG"] = UCTRegionID.Text;
+                        drTRegion["DefCN"] = UCTRegionID.Text;
+                        drTRegion["DefEN"] = UCTRegionID.Text;
                         //合并数据
                         DataTable dtTemp = frmMain.memoryDB.Tables["TRegion"].Copy();
-                        dtTemp.ImportRow(drTRegionO);
+                        dtTemp.ImportRow(drTRegion);
                         dtTemp.TableName = "CodeTable";
                         mTableName = "TRegion";
                         //保存数据
