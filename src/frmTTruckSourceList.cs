@@ -585,7 +585,7 @@ namespace DormeVan.WinTruck
             }
         }
 
-        private void Fefresh(string id)
+        private void RefreshList(string id)
         {
             try
             {
@@ -639,7 +639,7 @@ namespace DormeVan.WinTruck
                 Cursor.Current = Cursors.WaitCursor;
 
                 DormeVan.WinTruck.frmTtruckSourceMng newFrm = new DormeVan.WinTruck.frmTtruckSourceMng();
-                newFrm.DataChanged += new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(Fefresh);
+                newFrm.DataChanged += new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(RefreshList);
                 newFrm.MdiParent = this.MdiParent;
                 newFrm.mode = "N";
 
@@ -662,7 +662,7 @@ namespace DormeVan.WinTruck
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     DormeVan.WinTruck.frmTtruckSourceMng newFrm = new DormeVan.WinTruck.frmTtruckSourceMng();
-                    newFrm.DataChanged += new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(Fefresh);
+                    newFrm.DataChanged += new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(RefreshList);
                     newFrm.MdiParent = this.MdiParent;
                     newFrm.mode = "M";
 
