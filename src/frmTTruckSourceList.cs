@@ -633,7 +633,7 @@ namespace DormeVan.WinTruck
         #region "新增"
         private void UBNew_Click(object sender, System.EventArgs e)
         {
-            Cursor currorState = Cursor.Current;
+            Cursor oldCursor = Cursor.Current;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -647,7 +647,7 @@ namespace DormeVan.WinTruck
             }
             finally
             {
-                Cursor.Current = currorState;
+                Cursor.Current = oldCursor;
             }
         }
         #endregion
@@ -657,7 +657,7 @@ namespace DormeVan.WinTruck
         {
             if (this.UGList.ActiveRow != null && !(this.UGList.ActiveRow is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow))
             {
-                Cursor currorState = Cursor.Current;
+                Cursor oldCursor = Cursor.Current;
                 try
                 {
                     Cursor.Current = Cursors.WaitCursor;
@@ -679,7 +679,7 @@ namespace DormeVan.WinTruck
                 }
                 finally
                 {
-                    Cursor.Current = currorState;
+                    Cursor.Current = oldCursor;
                 }
             }
             else
