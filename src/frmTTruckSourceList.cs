@@ -759,7 +759,6 @@ namespace DormeVan.WinTruck
         /// <param name="e"></param>
         private void UGList_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
         {
-            string TTruckSourceStatusID = System.Convert.ToString(e.Row.Cells["TTruckSourceStatusID"].Value);
             int LeavingA = System.Convert.ToInt32(e.Row.Cells["20Leavings"].Value);
             int LeavingB = System.Convert.ToInt32(e.Row.Cells["40Leavings"].Value);
             string ContainerNoA = System.Convert.ToString(e.Row.Cells["Container20Number"].Value);
