@@ -566,14 +566,14 @@ namespace DormeVan.WinTruck
                 UGList.DataSource = dsTtrucksourceQueryData.Tables["VTTruckSource"].DefaultView;
                 UGList.DataBind();
                 //计数器
-                DormeVan.WinMain.CustomSummaryCount skipSummary = new DormeVan.WinMain.CustomSummaryCount("TTruckSourceStatusID");
+                DormeVan.WinMain.CustomSummaryCount summaryCount = new DormeVan.WinMain.CustomSummaryCount("TTruckSourceStatusID");
                 foreach(Infragistics.Win.UltraWinGrid.UltraGridBand aBand in UGList.DisplayLayout.Bands)
                 {
                     if(aBand.Summaries.Count == 0)
                     {
                         if(aBand.Columns.Exists("TTruckSourceID") == true)
                         {
-                            aBand.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom,skipSummary,aBand.Columns["TTruckSourceID"],Infragistics.Win.UltraWinGrid.SummaryPosition.UseSummaryPositionColumn);
+                            aBand.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom,summaryCount,aBand.Columns["TTruckSourceID"],Infragistics.Win.UltraWinGrid.SummaryPosition.UseSummaryPositionColumn);
                             aBand.Summaries[0].DisplayFormat = "作业合计:{0}";
                         }
                     }
@@ -610,14 +610,14 @@ namespace DormeVan.WinTruck
                 UGList.DataSource = dsTtrucksourceQueryData.Tables["VTTruckSource"].DefaultView;
                 UGList.DataBind();
                 //计数器
-                DormeVan.WinMain.CustomSummaryCount skipSummary = new DormeVan.WinMain.CustomSummaryCount("TTruckSourceStatusID");
+                DormeVan.WinMain.CustomSummaryCount summaryCount = new DormeVan.WinMain.CustomSummaryCount("TTruckSourceStatusID");
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridBand aBand in UGList.DisplayLayout.Bands)
                 {
                     if (aBand.Summaries.Count == 0)
                     {
                         if (aBand.Columns.Exists("TTruckSourceID") == true)
                         {
-                            aBand.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom, skipSummary, aBand.Columns["TTruckSourceID"], Infragistics.Win.UltraWinGrid.SummaryPosition.UseSummaryPositionColumn);
+                            aBand.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom, summaryCount, aBand.Columns["TTruckSourceID"], Infragistics.Win.UltraWinGrid.SummaryPosition.UseSummaryPositionColumn);
                             aBand.Summaries[0].DisplayFormat = "作业合计:{0}";
                         }
                     }
