@@ -566,14 +566,14 @@ namespace DormeVan.WinTruck
                 UGList.DataSource = dsTtrucksourceQueryData.Tables["VTTruckSource"].DefaultView;
                 UGList.DataBind();
                 //计数器
-                DormeVan.WinMain.CustomSummaryCount skipSummary = new DormeVan.WinMain.CustomSummaryCount("TTruckSourceStatusID");
+                DormeVan.WinMain.CustomSummaryCount summaryCount = new DormeVan.WinMain.CustomSummaryCount("TTruckSourceStatusID");
                 foreach(Infragistics.Win.UltraWinGrid.UltraGridBand aBand in UGList.DisplayLayout.Bands)
                 {
                     if(aBand.Summaries.Count == 0)
                     {
                         if(aBand.Columns.Exists("TTruckSourceID") == true)
                         {
-                            aBand.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom,skipSummary,aBand.Columns["TTruckSourceID"],Infragistics.Win.UltraWinGrid.SummaryPosition.UseSummaryPositionColumn);
+                            aBand.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom,summaryCount,aBand.Columns["TTruckSourceID"],Infragistics.Win.UltraWinGrid.SummaryPosition.UseSummaryPositionColumn);
                             aBand.Summaries[0].DisplayFormat = "作业合计:{0}";
                         }
                     }
@@ -585,7 +585,7 @@ namespace DormeVan.WinTruck
             }
         }
 
-        private void Fefresh(string id)
+        private void RefreshList(string id)
         {
             try
             {
@@ -610,14 +610,14 @@ namespace DormeVan.WinTruck
                 UGList.DataSource = dsTtrucksourceQueryData.Tables["VTTruckSource"].DefaultView;
                 UGList.DataBind();
                 //计数器
-                DormeVan.WinMain.CustomSummaryCount skipSummary = new DormeVan.WinMain.CustomSummaryCount("TTruckSourceStatusID");
+                DormeVan.WinMain.CustomSummaryCount summaryCount = new DormeVan.WinMain.CustomSummaryCount("TTruckSourceStatusID");
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridBand aBand in UGList.DisplayLayout.Bands)
                 {
                     if (aBand.Summaries.Count == 0)
                     {
                         if (aBand.Columns.Exists("TTruckSourceID") == true)
                         {
-                            aBand.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom, skipSummary, aBand.Columns["TTruckSourceID"], Infragistics.Win.UltraWinGrid.SummaryPosition.UseSummaryPositionColumn);
+                            aBand.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom, summaryCount, aBand.Columns["TTruckSourceID"], Infragistics.Win.UltraWinGrid.SummaryPosition.UseSummaryPositionColumn);
                             aBand.Summaries[0].DisplayFormat = "作业合计:{0}";
                         }
                     }
@@ -633,13 +633,13 @@ namespace DormeVan.WinTruck
         #region "新增"
         private void UBNew_Click(object sender, System.EventArgs e)
         {
-            Cursor currorState = Cursor.Current;
+            Cursor oldCursor = Cursor.Current;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
 
                 DormeVan.WinTruck.frmTtruckSourceMng newFrm = new DormeVan.WinTruck.frmTtruckSourceMng();
-                newFrm.DataChanged += new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(Fefresh);
+                newFrm.DataChanged += new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(RefreshList);
                 newFrm.MdiParent = this.MdiParent;
                 newFrm.mode = "N";
 
@@ -647,7 +647,7 @@ namespace DormeVan.WinTruck
             }
             finally
             {
-                Cursor.Current = currorState;
+                Cursor.Current = oldCursor;
             }
         }
         #endregion
@@ -657,12 +657,12 @@ namespace DormeVan.WinTruck
         {
             if (this.UGList.ActiveRow != null && !(this.UGList.ActiveRow is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow))
             {
-                Cursor currorState = Cursor.Current;
+                Cursor oldCursor = Cursor.Current;
                 try
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     DormeVan.WinTruck.frmTtruckSourceMng newFrm = new DormeVan.WinTruck.frmTtruckSourceMng();
-                    newFrm.DataChanged += new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(Fefresh);
+                    newFrm.DataChanged += new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(RefreshList);
                     newFrm.MdiParent = this.MdiParent;
                     newFrm.mode = "M";
 
@@ -679,7 +679,7 @@ namespace DormeVan.WinTruck
                 }
                 finally
                 {
-                    Cursor.Current = currorState;
+                    Cursor.Current = oldCursor;
                 }
             }
             else
@@ -759,7 +759,6 @@ namespace DormeVan.WinTruck
         /// <param name="e"></param>
         private void UGList_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
         {
-            string TTruckSourceStatusID = System.Convert.ToString(e.Row.Cells["TTruckSourceStatusID"].Value);
             int LeavingA = System.Convert.ToInt32(e.Row.Cells["20Leavings"].Value);
             int LeavingB = System.Convert.ToInt32(e.Row.Cells["40Leavings"].Value);
             string ContainerNoA = System.Convert.ToString(e.Row.Cells["Container20Number"].Value);

@@ -291,11 +291,11 @@ namespace DormeVan.WinTruck
                 }
             }
 
-            frmTJobMng o = new frmTJobMng();
-            o.MdiParent = MdiParent;
-            o.mode = "NP";
-            o.sourceid = UTETTruckSourceID.Text;
-            o.Show();
+            frmTJobMng jobForm = new frmTJobMng();
+            jobForm.MdiParent = MdiParent;
+            jobForm.mode = "NP";
+            jobForm.sourceid = UTETTruckSourceID.Text;
+            jobForm.Show();
         }
         
         /// <summary>
@@ -371,13 +371,13 @@ namespace DormeVan.WinTruck
                 try
                 {
                     Cursor.Current = Cursors.WaitCursor;
-                    frmTJobMng o = new frmTJobMng();
-                    o.MdiParent = MdiParent;
+                    frmTJobMng jobForm = new frmTJobMng();
+                    jobForm.MdiParent = MdiParent;
                     // "MC" opens an existing job by TJobID. This is distinct from the "NP" used
                     // above to create a job for this order.
-                    o.mode = "MC";
-                    o.id = UGTruck.ActiveRow.Cells["TJobID"].Text;
-                    o.Show();
+                    jobForm.mode = "MC";
+                    jobForm.id = UGTruck.ActiveRow.Cells["TJobID"].Text;
+                    jobForm.Show();
                 }
                 finally
                 {
@@ -405,8 +405,8 @@ namespace DormeVan.WinTruck
             if (UCCustomer.SelectedRow != null)
             {
                 UCCustomerPIC.Text = "";
-                String id = UCCustomer.Value.ToString();
-                dsCoagentContact = WSLayer.GetCoagentContactByCoagentID(id);
+                String customerId = UCCustomer.Value.ToString();
+                dsCoagentContact = WSLayer.GetCoagentContactByCoagentID(customerId);
                 UCCustomerPIC.DataSource = dsCoagentContact.Tables["CoagentContact"].DefaultView;
                 UCCustomerPIC.DisplayMember = "ContactName";
                 UCCustomerPIC.ValueMember = "CoagentContactID";
@@ -414,22 +414,20 @@ namespace DormeVan.WinTruck
 
 
                 //*************地址*********
-                dsCoagentFactory = WSLayer.GetCoagentFactoryByCoagentID(id);
+                dsCoagentFactory = WSLayer.GetCoagentFactoryByCoagentID(customerId);
 
                 UCAddress.DataSource = dsCoagentFactory.Tables["CoagentFactory"].DefaultView;
                 UCAddress.DisplayMember = "FactoryAddress";
                 UCAddress.ValueMember = "CoagentFactoryID";
                 UCAddress.DataBind();
                 UCAddress.Text = "";
-                bool flag;
                 // The last contact flagged IsDefault wins if more than one is flagged. Rows with a
                 // null flag are skipped.
                 foreach (DataRow dr in dsCoagentContact.Tables["CoagentContact"].Rows)
                 {
                     if (dr["IsDefault"] != DBNull.Value)
                     {
-                        flag = Convert.ToBoolean(dr["IsDefault"]);
-                        if (flag)
+                        if (Convert.ToBoolean(dr["IsDefault"]))
                         {
                             UCCustomerPIC.Text = GHelper.GetDBString(dr["ContactName"]);
                         }
@@ -571,10 +569,10 @@ namespace DormeVan.WinTruck
 
             foreach (UltraGridBand ub in UGTruck.DisplayLayout.Bands)
             {
-                foreach (UltraGridColumn ugr in ub.Columns)
+                foreach (UltraGridColumn column in ub.Columns)
                 {
                     // The grid is view only. Jobs are edited through frmTJobMng by way of UBList.
-                    ugr.CellActivation = Activation.NoEdit;
+                    column.CellActivation = Activation.NoEdit;
                 }
             }
         }
@@ -582,21 +580,21 @@ namespace DormeVan.WinTruck
         {
             // Each referenced column must exist in the bound TJob data, or the indexer throws
             // while binding.
-            e.Layout.Bands[0].Columns["Principal"].ValueList = (IValueList)e.Layout.ValueLists["Operator"];
-            e.Layout.Bands[0].Columns["TJobTypeID"].ValueList = (IValueList)e.Layout.ValueLists["TJobType"];
-            e.Layout.Bands[0].Columns["CustomerID"].ValueList = (IValueList)e.Layout.ValueLists["Coagent"];
-            e.Layout.Bands[0].Columns["TJobModeID"].ValueList = (IValueList)e.Layout.ValueLists["TJobMode"];
-            e.Layout.Bands[0].Columns["TTransitTypeID"].ValueList = (IValueList)e.Layout.ValueLists["TransitType"];
+            e.Layout.Bands[0].Columns["Principal"].ValueList = e.Layout.ValueLists["Operator"];
+            e.Layout.Bands[0].Columns["TJobTypeID"].ValueList = e.Layout.ValueLists["TJobType"];
+            e.Layout.Bands[0].Columns["CustomerID"].ValueList = e.Layout.ValueLists["Coagent"];
+            e.Layout.Bands[0].Columns["TJobModeID"].ValueList = e.Layout.ValueLists["TJobMode"];
+            e.Layout.Bands[0].Columns["TTransitTypeID"].ValueList = e.Layout.ValueLists["TransitType"];
             // The pickup and delivery columns 1 and 2 share one Stack list, Creator and Principal
             // share Operator, and DriverID (a driver is a coagent) uses Coagent.
-            e.Layout.Bands[0].Columns["PickupStackID1"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
-            e.Layout.Bands[0].Columns["PickupStackID2"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
-            e.Layout.Bands[0].Columns["DeliveryStackID1"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
-            e.Layout.Bands[0].Columns["DeliveryStackID2"].ValueList = (IValueList)e.Layout.ValueLists["Stack"];
-            e.Layout.Bands[0].Columns["TRegion1"].ValueList = (IValueList)e.Layout.ValueLists["TRegion"];
-            e.Layout.Bands[0].Columns["TRegion2"].ValueList = (IValueList)e.Layout.ValueLists["TRegion"];
-            e.Layout.Bands[0].Columns["Creator"].ValueList = (IValueList)e.Layout.ValueLists["Operator"];
-            e.Layout.Bands[0].Columns["DriverID"].ValueList = (IValueList)e.Layout.ValueLists["Coagent"];
+            e.Layout.Bands[0].Columns["PickupStackID1"].ValueList = e.Layout.ValueLists["Stack"];
+            e.Layout.Bands[0].Columns["PickupStackID2"].ValueList = e.Layout.ValueLists["Stack"];
+            e.Layout.Bands[0].Columns["DeliveryStackID1"].ValueList = e.Layout.ValueLists["Stack"];
+            e.Layout.Bands[0].Columns["DeliveryStackID2"].ValueList = e.Layout.ValueLists["Stack"];
+            e.Layout.Bands[0].Columns["TRegion1"].ValueList = e.Layout.ValueLists["TRegion"];
+            e.Layout.Bands[0].Columns["TRegion2"].ValueList = e.Layout.ValueLists["TRegion"];
+            e.Layout.Bands[0].Columns["Creator"].ValueList = e.Layout.ValueLists["Operator"];
+            e.Layout.Bands[0].Columns["DriverID"].ValueList = e.Layout.ValueLists["Coagent"];
             e.Layout.Bands[0].Columns["TJobID"].SortIndicator = SortIndicator.Ascending;
         }
         /// <summary>
