@@ -269,18 +269,18 @@ namespace DormeVan.WinTruck
         /// </summary>
         private static void InitWebServiceProxy(DormeVan.WinTruck.WebService.ServiceWse service)
         {
-            string strTmp;
-            strTmp = ConfigurationManager.AppSettings["DataServiceUrl"];
-            if (strTmp != null)
+            string dataServiceUrl;
+            dataServiceUrl = ConfigurationManager.AppSettings["DataServiceUrl"];
+            if (dataServiceUrl != null)
             {
-                service.Url = strTmp;
+                service.Url = dataServiceUrl;
             }
             else
             {
                 service.Url = "http://localhost/iCargo_WebService/Service.asmx";
             }
 
-            service.Credentials = (ICredentials)System.Net.CredentialCache.DefaultCredentials;
+            service.Credentials = System.Net.CredentialCache.DefaultCredentials;
         }
         #endregion
 
@@ -380,7 +380,7 @@ namespace DormeVan.WinTruck
         /// </summary>
         public static string NewTJobID(string branchID)
         {
-            string rtn = ""; ;
+            string rtn = "";
             DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
 
             try
@@ -554,7 +554,7 @@ namespace DormeVan.WinTruck
         /// </summary>
         public static string NewTTruckSourceID(string branchID)
         {
-            string rtn = ""; ;
+            string rtn = "";
             DormeVan.WinTruck.WebService.ServiceWse service = GetWebServiceReference();
 
             try
