@@ -25,7 +25,7 @@ namespace DormeVan.WinTruck
 		/// In each band only the short name and the Chinese full name show, at widths 150 and 250;
 		/// the other 49 columns stay hidden.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeCustomerComboAndForm()
 		{
 			UltraGridBand ultraGridBand1 = new UltraGridBand("", -1);
 			UltraGridColumn ultraGridColumn1 = new UltraGridColumn("CoagentID", 0);

@@ -807,9 +807,9 @@ namespace DormeVan.WinTruck
             this.ultraLabel49.Location = new System.Drawing.Point(7, 8);
             this.ultraLabel49.Name = "ultraLabel49";
             this.ultraLabel49.Size = new System.Drawing.Size(73, 22);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeShipperCargoAndIncomeControls();
+            this.InitializePayoutHeaderAndManagementControls();
+            this.InitializeCustomerComboAndForm();
         }
     }
 

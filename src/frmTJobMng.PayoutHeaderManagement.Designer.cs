@@ -2,7 +2,7 @@ namespace DormeVan.WinTruck
 {
     partial class frmTJobMng
     {
-        private void InitializeComponentPart3()
+        private void InitializePayoutHeaderAndManagementControls()
         {
             Infragistics.Win.UltraWinGrid.UltraGridBand band4 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn59 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 0);

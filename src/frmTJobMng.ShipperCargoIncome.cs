@@ -17,7 +17,7 @@ namespace DormeVan.WinTruck
 		/// <summary>
 		/// Each lookup dropdown hides every column except the one it displays.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeShipperCargoAndIncomeControls()
 		{
 			Infragistics.Win.UltraWinGrid.UltraGridColumn Column6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 0);
 			Infragistics.Win.UltraWinGrid.UltraGridColumn Column7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentFactoryID", 1);
