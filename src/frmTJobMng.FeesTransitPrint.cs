@@ -321,22 +321,22 @@ namespace DormeVan.WinTruck
 			{
 				// In modify mode the job already holds its own containers. They are added back to
 				// the leftovers before checking what the user may switch to. For example,
-				// 20Leavings = 1 and a job that was one 20' (select 0) gives c20 = 2, so "two 20'"
+				// 20Leavings = 1 and a job that was one 20' (index 0) gives c20 = 2, so "two 20'"
 				// is allowed.
 				int c20=ContainerNum20;
 				int c40=ContainerNum40;
 						
-				// select is the option the job was saved with: 0 = one 20', 1 = one 40', 2 = two
+				// The option the job was saved with: 0 = one 20', 1 = one 40', 2 = two
 				// 20'.
-				if(select==0)
+				if(savedTransitTypeIndex==0)
 				{
 					c20++;
 				}
-				if(select==1)
+				if(savedTransitTypeIndex==1)
 				{
 					c40++;
 				}
-				if(select==2)
+				if(savedTransitTypeIndex==2)
 				{
 					// Option 2 stands for two 20' containers, so both are returned to the pool.
 					c20=c20+2;
@@ -359,7 +359,7 @@ namespace DormeVan.WinTruck
 						Helper.MsgInformation("20'柜没有2个柜!");
 						// Putting the old option back raises this handler again. That call passes,
 						// because the job's own containers are always counted in c20 and c40.
-						this.UOSTTransitType.CheckedIndex=select;
+						this.UOSTTransitType.CheckedIndex=savedTransitTypeIndex;
 					}
 					return ;
 				}
@@ -377,7 +377,7 @@ namespace DormeVan.WinTruck
 					else
 					{
 						Helper.MsgInformation("并没有40'柜!");
-						this.UOSTTransitType.CheckedIndex=select;
+						this.UOSTTransitType.CheckedIndex=savedTransitTypeIndex;
 					}
 					return ;
 				}
@@ -396,7 +396,7 @@ namespace DormeVan.WinTruck
 					else
 					{
 						Helper.MsgInformation("并没有20'柜!");
-						this.UOSTTransitType.CheckedIndex=select;
+						this.UOSTTransitType.CheckedIndex=savedTransitTypeIndex;
 					}
 					return ;
 				}

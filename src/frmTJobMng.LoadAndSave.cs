@@ -167,19 +167,19 @@ namespace DormeVan.WinTruck
 			UTEGoodsName.Text=GHelper.GetDBString(dr["GoodsName"]);
 			if (GHelper.GetDBString(dr["TTransitTypeID"])=="TT0001")
 			{
-				// select keeps the index of the transit type that was loaded; UBSave_Click updates
+				// Keeps the index of the transit type that was loaded; UBSave_Click updates
 				// it after a new job is first saved.
-				select=0;
+				savedTransitTypeIndex=0;
 				UOSTTransitType.CheckedIndex=0;
 			}
 			if (GHelper.GetDBString(dr["TTransitTypeID"])=="TT0002")
 			{
-				select=1;
+				savedTransitTypeIndex=1;
 				UOSTTransitType.CheckedIndex=1;
 			}
 			if (GHelper.GetDBString(dr["TTransitTypeID"])=="TT0003")
 			{
-				select=2;
+				savedTransitTypeIndex=2;
 				UOSTTransitType.CheckedIndex=2;
 			}
 			UCPickupStackID1.Value=GHelper.GetDBString(dr["PickupStackID1"]);
@@ -297,7 +297,7 @@ namespace DormeVan.WinTruck
 					if (this.mode =="N")
 					{
 						this.mode = "M";
-						this.select = this.UOSTTransitType.CheckedIndex;
+						this.savedTransitTypeIndex = this.UOSTTransitType.CheckedIndex;
 						this.Text="拖车作业("+UTETJobID.Text+")";
 					}
 				}

@@ -156,7 +156,7 @@ namespace DormeVan.WinTruck
         /// <summary>
         /// Starts at 0, the default for an int field.
         /// </summary>
-        private int select;
+        private int savedTransitTypeIndex;
 
         /// <summary>
         /// Public counts for 20 and 40 containers, both starting at zero and open to code outside
