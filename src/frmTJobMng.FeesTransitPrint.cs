@@ -192,11 +192,11 @@ namespace DormeVan.WinTruck
 			}
 			else
 			{
-				string Value=GHelper.GetDBString(Helper.GetControlValue(UCTTruckSource));
+				string truckSourceID=GHelper.GetDBString(Helper.GetControlValue(UCTTruckSource));
 				// The ID is quoted with single quotes doubled so it works inside the DataTable
 				// filter expression. Selrows[0] below expects the selected source to be in
 				// dsVTruckSource.
-				DataRow[] Selrows= this.dsVTruckSource.Tables["VTTruckSource"].Select("TTruckSourceID='"+Value.Replace("'","''")+"'");
+				DataRow[] Selrows= this.dsVTruckSource.Tables["VTTruckSource"].Select("TTruckSourceID='"+truckSourceID.Replace("'","''")+"'");
 				//做派车
 				if(mode=="N")
 				{

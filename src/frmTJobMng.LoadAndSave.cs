@@ -116,10 +116,10 @@ namespace DormeVan.WinTruck
 			{
 				UCTTruckSource.Enabled = false;
 				dsTjob = WSLayer.GetTJobByTJobID(id);
-				DataRow drDVTruckSource=dsTjob.Tables["TJob"].Rows[0];
+				DataRow drTjob=dsTjob.Tables["TJob"].Rows[0];
 				// A finished job is loaded read-only: IsCanSave is cleared here and UBSave_Click
 				// then refuses to save and disables the save button.
-				if (GHelper.GetDBString(drDVTruckSource["TJobStatusID"])=="Finish")
+				if (GHelper.GetDBString(drTjob["TJobStatusID"])=="Finish")
 				{
 					IsCanSave=false;
 				}
@@ -438,22 +438,22 @@ namespace DormeVan.WinTruck
 			// not lost when new fee rows are added and the grids are rebound.
 			this.UGTFeeIncome.UpdateData();
 			this.UGTFeePayout.UpdateData();
-			frmTJobMngFeeInput ff = new frmTJobMngFeeInput();
-			ff.coagentID= this.UCCustomer.Value;
-			ff.Type =Helper.GetControlValue(UOSTJobMode).ToString();		
+			frmTJobMngFeeInput feeInput = new frmTJobMngFeeInput();
+			feeInput.coagentID= this.UCCustomer.Value;
+			feeInput.Type =Helper.GetControlValue(UOSTJobMode).ToString();		
 			DataView coagent = new DataView(frmMain.memoryDB.Tables["Coagent"]);
 			coagent.Sort="CoagentShort";
 			// AND binds tighter than OR, so this reads as (Normal AND customer) OR driver; drivers
 			// are listed whatever their status.
 			coagent.RowFilter="CoagentStatusID='Normal' AND IsCustomer=1 OR IsDriver=1";
-			ff.viewCoagent = coagent;
-			ff.busiType="Customs";
-			if (DialogResult.OK==ff.ShowDialog())
+			feeInput.viewCoagent = coagent;
+			feeInput.busiType="Customs";
+			if (DialogResult.OK==feeInput.ShowDialog())
 			{
-				object coagentID=Helper.GetControlValue(ff.UCCoagent);
-				object moneyType=Helper.GetControlValue(ff.UCMoneyType);
-				object balanceDir=  Helper.GetControlValue(ff.UOSBalanceDirection);
-				foreach(Control co in ff.GBFeeInfo.Controls)
+				object coagentID=Helper.GetControlValue(feeInput.UCCoagent);
+				object moneyType=Helper.GetControlValue(feeInput.UCMoneyType);
+				object balanceDir=  Helper.GetControlValue(feeInput.UOSBalanceDirection);
+				foreach(Control co in feeInput.GBFeeInfo.Controls)
 				{
 					if (co.GetType()==typeof( Infragistics.Win.UltraWinEditors.UltraNumericEditor ))
 					{
@@ -474,14 +474,14 @@ namespace DormeVan.WinTruck
 				LoadUGFee();
 			}
 		}
-		private void NewJobBalance(object balanceDirction,object coagentID,object feeTypeID,object moneyType,object amount)
+		private void NewJobBalance(object balanceDirection,object coagentID,object feeTypeID,object moneyType,object amount)
 		{
 			// The row is added to the table before its fields are filled, so any column that
 			// cannot be null must accept that state until the assignments below run.
 			DataRow drBalance = dsTJobBalanceInfo.Tables["TJobBalance"].NewRow();
 			dsTJobBalanceInfo.Tables["TJobBalance"].Rows.Add(drBalance);
 			drBalance["Amount"]=amount;
-			drBalance["BalanceDirectionID"] = balanceDirction;
+			drBalance["BalanceDirectionID"] = balanceDirection;
 			drBalance["BalanceStatusID"] = "Normal";
 			drBalance["BranchID"] = frmMain.branchID;
 			drBalance["CoagentID"] = coagentID;
