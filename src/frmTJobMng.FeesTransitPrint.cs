@@ -27,15 +27,12 @@ namespace DormeVan.WinTruck
 			valueLists_Income.Clear();
 			valueLists_Payout.Clear();
 
-			DataRow drowValueList;
-			
 			//收入科目
 			ValueList listIncomeTFeeType = valueLists_Income.Add("TFeeType");
 			foreach (DataRow row in DormeVan.WinMain.frmMain.memoryDB.Tables["TFeeType"].Rows)
 			{
-				drowValueList = (DataRow)row;
-				listIncomeTFeeType.ValueListItems.Add(drowValueList["ID"].ToString(),
-					drowValueList["DefCN"].ToString());
+				listIncomeTFeeType.ValueListItems.Add(row["ID"].ToString(),
+					row["DefCN"].ToString());
 			}
 
 			//币种
@@ -54,9 +51,8 @@ namespace DormeVan.WinTruck
 			ValueList listOperatorID = valueLists_Income.Add("Operator");
 			foreach (DataRow row in DormeVan.WinMain.frmMain.memoryDB.Tables["Operator"].Rows)
 			{
-				drowValueList = (DataRow)row;
-				listOperatorID.ValueListItems.Add(drowValueList["OperatorID"].ToString(),
-					drowValueList["OperatorName"].ToString());
+				listOperatorID.ValueListItems.Add(row["OperatorID"].ToString(),
+					row["OperatorName"].ToString());
 			}
 
 			//往来单位
@@ -76,9 +72,8 @@ namespace DormeVan.WinTruck
 			ValueList listPayoutTFeeType = valueLists_Payout.Add("TFeeType");
 			foreach (DataRow row in DormeVan.WinMain.frmMain.memoryDB.Tables["TFeeType"].Rows)
 			{
-				drowValueList = (DataRow)row;
-				listPayoutTFeeType.ValueListItems.Add(drowValueList["ID"].ToString(),
-					drowValueList["DefCN"].ToString());
+				listPayoutTFeeType.ValueListItems.Add(row["ID"].ToString(),
+					row["DefCN"].ToString());
 			}
 
 			ValueList listPayoutMoneyType = valueLists_Payout.Add("MoneyType");
@@ -91,9 +86,8 @@ namespace DormeVan.WinTruck
 			ValueList listPayoutOperatorID = valueLists_Payout.Add("Operator");
 			foreach (DataRow row in DormeVan.WinMain.frmMain.memoryDB.Tables["Operator"].Rows)
 			{
-				drowValueList = (DataRow)row;
-				listPayoutOperatorID.ValueListItems.Add(drowValueList["OperatorID"].ToString(),
-					drowValueList["OperatorName"].ToString());
+				listPayoutOperatorID.ValueListItems.Add(row["OperatorID"].ToString(),
+					row["OperatorName"].ToString());
 			}
 			
 			ValueList listPayoutCoagent = valueLists_Payout.Add("Coagent");
