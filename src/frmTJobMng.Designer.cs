@@ -91,22 +91,22 @@ namespace DormeVan.WinTruck
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackTel = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackTel", 5);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackFax = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackFax", 6);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackMobile = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackMobile", 7);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_Memo8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 8);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackMemo = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 8);
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand11 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackID2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackID", 0);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_BranchID2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackName2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackName", 2);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackAddress3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackAddress", 3);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackPerson4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackPIC", 4);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackTel5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackTel", 5);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackFax6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackFax", 6);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackMobile7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackMobile", 7);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_Memo15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 8);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackAddress2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackAddress", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackPerson2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackPIC", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackTel2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackTel", 5);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackFax2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackFax", 6);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackMobile2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StackMobile", 7);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_StackMemo2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 8);
             Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand12 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_ID = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_Caption = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_RegionMemo = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_CN = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefCN", 2);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_EN = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefEN", 3);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UGC_BIG = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefBIG", 4);
@@ -651,8 +651,8 @@ namespace DormeVan.WinTruck
             UGC_StackFax.Hidden = true;
             UGC_StackMobile.Header.VisiblePosition = 7;
             UGC_StackMobile.Hidden = true;
-            UGC_Memo8.Header.VisiblePosition = 8;
-            UGC_Memo8.Hidden = true;
+            UGC_StackMemo.Header.VisiblePosition = 8;
+            UGC_StackMemo.Hidden = true;
             ultraGridBand10.Columns.AddRange(new object[] {
             UGC_StackID1,
             UGC_BranchID1,
@@ -662,7 +662,7 @@ namespace DormeVan.WinTruck
             UGC_StackTel,
             UGC_StackFax,
             UGC_StackMobile,
-            UGC_Memo8});
+            UGC_StackMemo});
             this.UCDeliveryStackID2.DisplayLayout.BandsSerializer.Add(ultraGridBand10);
             this.UCDeliveryStackID2.DisplayMember = "";
             this.UCDeliveryStackID2.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
@@ -682,28 +682,28 @@ namespace DormeVan.WinTruck
             UGC_BranchID2.Hidden = true;
             UGC_StackName2.Header.VisiblePosition = 2;
             UGC_StackName2.Width = 124;
-            UGC_StackAddress3.Header.VisiblePosition = 3;
-            UGC_StackAddress3.Hidden = true;
-            UGC_StackPerson4.Header.VisiblePosition = 4;
-            UGC_StackPerson4.Hidden = true;
-            UGC_StackTel5.Header.VisiblePosition = 5;
-            UGC_StackTel5.Hidden = true;
-            UGC_StackFax6.Header.VisiblePosition = 6;
-            UGC_StackFax6.Hidden = true;
-            UGC_StackMobile7.Header.VisiblePosition = 7;
-            UGC_StackMobile7.Hidden = true;
-            UGC_Memo15.Header.VisiblePosition = 8;
-            UGC_Memo15.Hidden = true;
+            UGC_StackAddress2.Header.VisiblePosition = 3;
+            UGC_StackAddress2.Hidden = true;
+            UGC_StackPerson2.Header.VisiblePosition = 4;
+            UGC_StackPerson2.Hidden = true;
+            UGC_StackTel2.Header.VisiblePosition = 5;
+            UGC_StackTel2.Hidden = true;
+            UGC_StackFax2.Header.VisiblePosition = 6;
+            UGC_StackFax2.Hidden = true;
+            UGC_StackMobile2.Header.VisiblePosition = 7;
+            UGC_StackMobile2.Hidden = true;
+            UGC_StackMemo2.Header.VisiblePosition = 8;
+            UGC_StackMemo2.Hidden = true;
             ultraGridBand11.Columns.AddRange(new object[] {
             UGC_StackID2,
             UGC_BranchID2,
             UGC_StackName2,
-            UGC_StackAddress3,
-            UGC_StackPerson4,
-            UGC_StackTel5,
-            UGC_StackFax6,
-            UGC_StackMobile7,
-            UGC_Memo15});
+            UGC_StackAddress2,
+            UGC_StackPerson2,
+            UGC_StackTel2,
+            UGC_StackFax2,
+            UGC_StackMobile2,
+            UGC_StackMemo2});
             this.UCPickupStackID2.DisplayLayout.BandsSerializer.Add(ultraGridBand11);
             this.UCPickupStackID2.DisplayMember = "";
             this.UCPickupStackID2.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
@@ -756,8 +756,8 @@ namespace DormeVan.WinTruck
             ultraGridBand12.ColHeadersVisible = false;
             UGC_ID.Header.VisiblePosition = 0;
             UGC_ID.Hidden = true;
-            UGC_Caption.Header.VisiblePosition = 2;
-            UGC_Caption.Hidden = true;
+            UGC_RegionMemo.Header.VisiblePosition = 2;
+            UGC_RegionMemo.Hidden = true;
             UGC_CN.Header.VisiblePosition = 1;
             UGC_CN.Width = 124;
             UGC_EN.Header.VisiblePosition = 3;
@@ -766,7 +766,7 @@ namespace DormeVan.WinTruck
             UGC_BIG.Hidden = true;
             ultraGridBand12.Columns.AddRange(new object[] {
             UGC_ID,
-            UGC_Caption,
+            UGC_RegionMemo,
             UGC_CN,
             UGC_EN,
             UGC_BIG});
