@@ -237,34 +237,34 @@ namespace DormeVan.WinTruck
 					{
 						if(ContainerNum40==0)
 						{
-							this.iscon40=false;
-							this.iscon20=true;
+							this.is40Available=false;
+							this.is20Available=true;
 							if(ContainerNum20==1)
 							{
-								this.isconD20=false;
+								this.isTwo20Available=false;
 							}
 							else
 							{
-								this.isconD20=true;
+								this.isTwo20Available=true;
 							}
 						}
 						if(ContainerNum20==0)
 						{
-							this.iscon40=true;
-							this.iscon20=false;
-							this.isconD20=false;
+							this.is40Available=true;
+							this.is20Available=false;
+							this.isTwo20Available=false;
 						}
 						if(ContainerNum40!=0&&ContainerNum20!=0)
 						{
-							this.iscon40=true;
-							this.iscon20=true;
+							this.is40Available=true;
+							this.is20Available=true;
 							if(ContainerNum20==1)
 							{
-								this.isconD20=false;
+								this.isTwo20Available=false;
 							}
 							else
 							{
-								this.isconD20=true;
+								this.isTwo20Available=true;
 							}
 						}
 					}
@@ -272,27 +272,27 @@ namespace DormeVan.WinTruck
 					{
 						if(Container20Number==0)
 						{
-							this.iscon20=false;
-							this.isconD20=false;
-							this.iscon40=true;
+							this.is20Available=false;
+							this.isTwo20Available=false;
+							this.is40Available=true;
 						}
 						if(Container40Number==0)
 						{
-							this.iscon40=false;
-							this.iscon20=true;
+							this.is40Available=false;
+							this.is20Available=true;
 							if(ContainerNum20==1)
 							{
-								this.isconD20=false;
+								this.isTwo20Available=false;
 							}
 							else
 							{
-								this.isconD20=true;
+								this.isTwo20Available=true;
 							}
 						}
 					}
 
 					// Picking the default option here raises UOSTTransitType_ValueChanged, which
-					// checks it against the iscon flags set just above. So the flags must be
+					// checks it against the availability flags set just above. So the flags must be
 					// assigned before this point.
 					if(ContainerNum20!=0)
 					{
@@ -397,11 +397,11 @@ namespace DormeVan.WinTruck
 				
 			}
 
-			// New-dispatch path. The iscon flags come from UCTTruckSource_ValueChanged. Each
+			// New-dispatch path. The availability flags come from UCTTruckSource_ValueChanged. Each
 			// fallback below sets CheckedIndex, which re-enters this handler with the new option.
 			if(UOSTTransitType.CheckedIndex==0)
 			{
-				if(!this.iscon20)
+				if(!this.is20Available)
 				{
 					Helper.MsgInformation("20'柜已经运输完！");
 					UOSTTransitType.CheckedIndex=1;
@@ -417,7 +417,7 @@ namespace DormeVan.WinTruck
 			}
 			if(UOSTTransitType.CheckedIndex==1)
 			{
-				if(!this.iscon40)
+				if(!this.is40Available)
 				{
 					Helper.MsgInformation("40'柜已经运输完！");
 					this.UOSTTransitType.CheckedIndex=0;
@@ -432,20 +432,20 @@ namespace DormeVan.WinTruck
 			}
 			if(UOSTTransitType.CheckedIndex==2)
 			{
-				if(!this.isconD20)
+				if(!this.isTwo20Available)
 				{
 					Helper.MsgInformation("20'柜不足2个柜！");
 					// Falls back to whichever single-container option is still open. When both are
 					// open, one 20' wins.
-					if(!this.iscon20)
+					if(!this.is20Available)
 					{
 						UOSTTransitType.CheckedIndex=1;
 					}
-					if(!this.iscon40)
+					if(!this.is40Available)
 					{
 						UOSTTransitType.CheckedIndex=0;
 					}
-					if(this.iscon20&&this.iscon40)
+					if(this.is20Available&&this.is40Available)
 					{
 						UOSTTransitType.CheckedIndex=0;
 					}

@@ -206,9 +206,9 @@ namespace DormeVan.WinTruck
         /// <summary>
         /// These three flags start true and change only where other code assigns them.
         /// </summary>
-        private bool iscon40 = true;
-        private bool iscon20 = true;
-        private bool isconD20 = true;
+        private bool is40Available = true;
+        private bool is20Available = true;
+        private bool isTwo20Available = true;
         /// <summary>
         /// Job, contact, factory, balance and truck source DataSets are declared without a value
         /// and stay null until assigned.
