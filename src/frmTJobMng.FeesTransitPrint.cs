@@ -27,15 +27,12 @@ namespace DormeVan.WinTruck
 			valueLists_Income.Clear();
 			valueLists_Payout.Clear();
 
-			DataRow drowValueList;
-			
 			//收入科目
 			ValueList listIncomeTFeeType = valueLists_Income.Add("TFeeType");
 			foreach (DataRow row in DormeVan.WinMain.frmMain.memoryDB.Tables["TFeeType"].Rows)
 			{
-				drowValueList = (DataRow)row;
-				listIncomeTFeeType.ValueListItems.Add(drowValueList["ID"].ToString(),
-					drowValueList["DefCN"].ToString());
+				listIncomeTFeeType.ValueListItems.Add(row["ID"].ToString(),
+					row["DefCN"].ToString());
 			}
 
 			//币种
@@ -54,9 +51,8 @@ namespace DormeVan.WinTruck
 			ValueList listOperatorID = valueLists_Income.Add("Operator");
 			foreach (DataRow row in DormeVan.WinMain.frmMain.memoryDB.Tables["Operator"].Rows)
 			{
-				drowValueList = (DataRow)row;
-				listOperatorID.ValueListItems.Add(drowValueList["OperatorID"].ToString(),
-					drowValueList["OperatorName"].ToString());
+				listOperatorID.ValueListItems.Add(row["OperatorID"].ToString(),
+					row["OperatorName"].ToString());
 			}
 
 			//往来单位
@@ -76,9 +72,8 @@ namespace DormeVan.WinTruck
 			ValueList listPayoutTFeeType = valueLists_Payout.Add("TFeeType");
 			foreach (DataRow row in DormeVan.WinMain.frmMain.memoryDB.Tables["TFeeType"].Rows)
 			{
-				drowValueList = (DataRow)row;
-				listPayoutTFeeType.ValueListItems.Add(drowValueList["ID"].ToString(),
-					drowValueList["DefCN"].ToString());
+				listPayoutTFeeType.ValueListItems.Add(row["ID"].ToString(),
+					row["DefCN"].ToString());
 			}
 
 			ValueList listPayoutMoneyType = valueLists_Payout.Add("MoneyType");
@@ -91,9 +86,8 @@ namespace DormeVan.WinTruck
 			ValueList listPayoutOperatorID = valueLists_Payout.Add("Operator");
 			foreach (DataRow row in DormeVan.WinMain.frmMain.memoryDB.Tables["Operator"].Rows)
 			{
-				drowValueList = (DataRow)row;
-				listPayoutOperatorID.ValueListItems.Add(drowValueList["OperatorID"].ToString(),
-					drowValueList["OperatorName"].ToString());
+				listPayoutOperatorID.ValueListItems.Add(row["OperatorID"].ToString(),
+					row["OperatorName"].ToString());
 			}
 			
 			ValueList listPayoutCoagent = valueLists_Payout.Add("Coagent");
@@ -192,11 +186,11 @@ namespace DormeVan.WinTruck
 			}
 			else
 			{
-				string Value=GHelper.GetDBString(Helper.GetControlValue(UCTTruckSource));
+				string truckSourceID=GHelper.GetDBString(Helper.GetControlValue(UCTTruckSource));
 				// The ID is quoted with single quotes doubled so it works inside the DataTable
 				// filter expression. Selrows[0] below expects the selected source to be in
 				// dsVTruckSource.
-				DataRow[] Selrows= this.dsVTruckSource.Tables["VTTruckSource"].Select("TTruckSourceID='"+Value.Replace("'","''")+"'");
+				DataRow[] Selrows= this.dsVTruckSource.Tables["VTTruckSource"].Select("TTruckSourceID='"+truckSourceID.Replace("'","''")+"'");
 				//做派车
 				if(mode=="N")
 				{
@@ -243,34 +237,34 @@ namespace DormeVan.WinTruck
 					{
 						if(ContainerNum40==0)
 						{
-							this.iscon40=false;
-							this.iscon20=true;
+							this.is40Available=false;
+							this.is20Available=true;
 							if(ContainerNum20==1)
 							{
-								this.isconD20=false;
+								this.isTwo20Available=false;
 							}
 							else
 							{
-								this.isconD20=true;
+								this.isTwo20Available=true;
 							}
 						}
 						if(ContainerNum20==0)
 						{
-							this.iscon40=true;
-							this.iscon20=false;
-							this.isconD20=false;
+							this.is40Available=true;
+							this.is20Available=false;
+							this.isTwo20Available=false;
 						}
 						if(ContainerNum40!=0&&ContainerNum20!=0)
 						{
-							this.iscon40=true;
-							this.iscon20=true;
+							this.is40Available=true;
+							this.is20Available=true;
 							if(ContainerNum20==1)
 							{
-								this.isconD20=false;
+								this.isTwo20Available=false;
 							}
 							else
 							{
-								this.isconD20=true;
+								this.isTwo20Available=true;
 							}
 						}
 					}
@@ -278,27 +272,27 @@ namespace DormeVan.WinTruck
 					{
 						if(Container20Number==0)
 						{
-							this.iscon20=false;
-							this.isconD20=false;
-							this.iscon40=true;
+							this.is20Available=false;
+							this.isTwo20Available=false;
+							this.is40Available=true;
 						}
 						if(Container40Number==0)
 						{
-							this.iscon40=false;
-							this.iscon20=true;
+							this.is40Available=false;
+							this.is20Available=true;
 							if(ContainerNum20==1)
 							{
-								this.isconD20=false;
+								this.isTwo20Available=false;
 							}
 							else
 							{
-								this.isconD20=true;
+								this.isTwo20Available=true;
 							}
 						}
 					}
 
 					// Picking the default option here raises UOSTTransitType_ValueChanged, which
-					// checks it against the iscon flags set just above. So the flags must be
+					// checks it against the availability flags set just above. So the flags must be
 					// assigned before this point.
 					if(ContainerNum20!=0)
 					{
@@ -321,22 +315,22 @@ namespace DormeVan.WinTruck
 			{
 				// In modify mode the job already holds its own containers. They are added back to
 				// the leftovers before checking what the user may switch to. For example,
-				// 20Leavings = 1 and a job that was one 20' (select 0) gives c20 = 2, so "two 20'"
+				// 20Leavings = 1 and a job that was one 20' (index 0) gives c20 = 2, so "two 20'"
 				// is allowed.
 				int c20=ContainerNum20;
 				int c40=ContainerNum40;
 						
-				// select is the option the job was saved with: 0 = one 20', 1 = one 40', 2 = two
+				// The option the job was saved with: 0 = one 20', 1 = one 40', 2 = two
 				// 20'.
-				if(select==0)
+				if(savedTransitTypeIndex==0)
 				{
 					c20++;
 				}
-				if(select==1)
+				if(savedTransitTypeIndex==1)
 				{
 					c40++;
 				}
-				if(select==2)
+				if(savedTransitTypeIndex==2)
 				{
 					// Option 2 stands for two 20' containers, so both are returned to the pool.
 					c20=c20+2;
@@ -359,7 +353,7 @@ namespace DormeVan.WinTruck
 						Helper.MsgInformation("20'柜没有2个柜!");
 						// Putting the old option back raises this handler again. That call passes,
 						// because the job's own containers are always counted in c20 and c40.
-						this.UOSTTransitType.CheckedIndex=select;
+						this.UOSTTransitType.CheckedIndex=savedTransitTypeIndex;
 					}
 					return ;
 				}
@@ -377,7 +371,7 @@ namespace DormeVan.WinTruck
 					else
 					{
 						Helper.MsgInformation("并没有40'柜!");
-						this.UOSTTransitType.CheckedIndex=select;
+						this.UOSTTransitType.CheckedIndex=savedTransitTypeIndex;
 					}
 					return ;
 				}
@@ -396,18 +390,18 @@ namespace DormeVan.WinTruck
 					else
 					{
 						Helper.MsgInformation("并没有20'柜!");
-						this.UOSTTransitType.CheckedIndex=select;
+						this.UOSTTransitType.CheckedIndex=savedTransitTypeIndex;
 					}
 					return ;
 				}
 				
 			}
 
-			// New-dispatch path. The iscon flags come from UCTTruckSource_ValueChanged. Each
+			// New-dispatch path. The availability flags come from UCTTruckSource_ValueChanged. Each
 			// fallback below sets CheckedIndex, which re-enters this handler with the new option.
 			if(UOSTTransitType.CheckedIndex==0)
 			{
-				if(!this.iscon20)
+				if(!this.is20Available)
 				{
 					Helper.MsgInformation("20'柜已经运输完！");
 					UOSTTransitType.CheckedIndex=1;
@@ -423,7 +417,7 @@ namespace DormeVan.WinTruck
 			}
 			if(UOSTTransitType.CheckedIndex==1)
 			{
-				if(!this.iscon40)
+				if(!this.is40Available)
 				{
 					Helper.MsgInformation("40'柜已经运输完！");
 					this.UOSTTransitType.CheckedIndex=0;
@@ -438,20 +432,20 @@ namespace DormeVan.WinTruck
 			}
 			if(UOSTTransitType.CheckedIndex==2)
 			{
-				if(!this.isconD20)
+				if(!this.isTwo20Available)
 				{
 					Helper.MsgInformation("20'柜不足2个柜！");
 					// Falls back to whichever single-container option is still open. When both are
 					// open, one 20' wins.
-					if(!this.iscon20)
+					if(!this.is20Available)
 					{
 						UOSTTransitType.CheckedIndex=1;
 					}
-					if(!this.iscon40)
+					if(!this.is40Available)
 					{
 						UOSTTransitType.CheckedIndex=0;
 					}
-					if(this.iscon20&&this.iscon40)
+					if(this.is20Available&&this.is40Available)
 					{
 						UOSTTransitType.CheckedIndex=0;
 					}
