@@ -1,4 +1,4 @@
-// Stand-in for the product's SOAP server (issue 3): a console program that answers the WinTruck client's
+// Stand-in for the product's SOAP server: a console program that answers the WinTruck client's
 // SOAP 1.1 document/literal wrapped calls (namespace http://tempuri.org/) over HttpListener.
 // Usage: mono TruckServer.exe [--db path] [--prefix http://127.0.0.1:PORT/]
 using System;

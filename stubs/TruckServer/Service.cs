@@ -1,4 +1,4 @@
-// Stand-in for the product's SOAP server (issue 3): the operations that the WinTruck client calls,
+// Stand-in for the product's SOAP server: the operations that the WinTruck client calls,
 // done for real on the SQLite store. A fault carries the actor that WSLayer.HandleSoapException tells apart.
 using System;
 using System.Collections.Generic;

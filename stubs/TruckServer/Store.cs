@@ -1,4 +1,4 @@
-// Stand-in for the product's SOAP server (issue 3): the SQLite side of the TruckServer stand-in.
+// Stand-in for the product's SOAP server: the SQLite side of the TruckServer stand-in.
 // Reads tables into DataTables, applies a DataTable's added/modified/deleted rows, and hands out keys.
 using System;
 using System.Collections.Generic;

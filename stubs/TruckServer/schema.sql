@@ -1,4 +1,4 @@
--- Stand-in for the product's SOAP server (issue 3): the SQLite schema of the TruckServer stand-in.
+-- Stand-in for the product's SOAP server: the SQLite schema of the TruckServer stand-in.
 -- Keys are text. Flags are INT 0/1 so that both SQL ("IsDriver='1'") and DataView filters ("IsCustomer=1") work.
 
 CREATE TABLE Company (CompanyID TEXT PRIMARY KEY, CompanyName TEXT, CompanyNameEN TEXT, Memo TEXT);

@@ -1,4 +1,4 @@
--- Stand-in for the product's SOAP server (issue 3): seed data of the TruckServer stand-in.
+-- Stand-in for the product's SOAP server: seed data of the TruckServer stand-in.
 -- Logins: admin/admin and op2/op2 (PasswdHash = SHA-256 hex of PasswdSalt + password).
 
 INSERT INTO Company VALUES ('C01', '深圳示例物流有限公司', 'Sample Logistics Co., Ltd.', NULL);
