@@ -139,7 +139,7 @@ namespace TruckServer
             {
                 w.WriteStartDocument();
                 w.WriteStartElement("soap", "Envelope", SoapNs);
-                w.WriteAttributeString("xmlns", "xsi", null, "http://www.w3.org/2001/XMLSchema-instance");
+                w.WriteAttributeString("xmlns", "xsi", null, XmlSchema.InstanceNamespace);
                 w.WriteAttributeString("xmlns", "xsd", null, XmlSchema.Namespace);
                 w.WriteStartElement("soap", "Body", SoapNs);
                 body(w);
@@ -156,7 +156,7 @@ namespace TruckServer
         static void WriteValue(XmlWriter w, string name, object value)
         {
             w.WriteStartElement(name, Tns);
-            if (value == null) w.WriteAttributeString("xsi", "nil", "http://www.w3.org/2001/XMLSchema-instance", "true");
+            if (value == null) w.WriteAttributeString("xsi", "nil", XmlSchema.InstanceNamespace, "true");
             else if (value is DataSet)
             {
                 ((DataSet)value).WriteXmlSchema(w);
