@@ -10,7 +10,7 @@ using Xunit;
 namespace WinTruck.Tests
 {
     /// <summary>
-    /// The truck and driver jobs: the lists that the main window opens, and their edit forms.
+    /// The truck and driver lists that the main window opens, and their edit forms.
     /// </summary>
     [Collection("server")]
     public class TruckTests
@@ -20,9 +20,9 @@ namespace WinTruck.Tests
             server.Use();
         }
 
-        // Opens the list from the menu of a shown main window, runs the job on it, then closes
+        // Opens the list from the menu of a shown main window, runs body on it, then closes
         // every form that is still open.
-        static void OnList(string menu, Action<Form> job)
+        static void OnList(string menu, Action<Form> body)
         {
             Ui.Shown.Clear();
             Ui.Run(() =>
@@ -31,7 +31,7 @@ namespace WinTruck.Tests
                 main.Show();
                 try
                 {
-                    job(Ui.OpenFromMenu(main, menu));
+                    body(Ui.OpenFromMenu(main, menu));
                 }
                 finally
                 {
