@@ -71,8 +71,6 @@ namespace TruckServer
             return c;
         }
 
-        public bool HasTable(string table) { return tableColumns.ContainsKey(table); }
-
         static SqliteCommand Command(SqliteConnection c, SqliteTransaction tx, string sql, object[] args)
         {
             var cmd = new SqliteCommand(sql, c, tx);
