@@ -31,7 +31,7 @@ namespace DormeVan.WinTruck
         public string id;
         /// <summary>False opens a finished source read-only.</summary>
         public bool issave;
-        /// <summary>True until the job grid has been set up, which happens on the first load only.</summary>
+        /// <summary>False while UBReDo reloads the form, so the job grid is set up on the first load only.</summary>
         private bool isredo = true;
 
         private DataSet dsTrucksource;
